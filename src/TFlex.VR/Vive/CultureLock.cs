@@ -1,0 +1,21 @@
+using System.Globalization;
+using System.Threading;
+
+class CultureLock
+{
+   private CultureInfo _currentCulture;
+
+   public CultureLock()
+   {
+      CultureInfo culture = null;
+      _currentCulture = Thread.CurrentThread.CurrentCulture;
+      culture = (CultureInfo)_currentCulture.Clone();
+      culture.NumberFormat.NumberDecimalSeparator = ".";
+      Thread.CurrentThread.CurrentCulture = culture;
+   }
+
+   public void Release()
+   {
+      Thread.CurrentThread.CurrentCulture = _currentCulture;
+   }
+};

@@ -1,0 +1,1089 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using System.Xml;
+using NativeStandardTypes;
+using TFlex.Container;
+using TFlex.Model;
+using TFlex.Model.Model2D;
+using TFlex.Model.Model3D;
+using Vive;
+using Control = System.Windows.Forms.Control;
+
+internal partial class Module1
+{
+    internal unsafe static bool TryReadColorRgb(XmlReader reader, int* color)
+    {
+        int foundCount = 1;
+        string r = null, g = null, b = null;
+        *color = 0;
+        r = reader.GetAttribute("r");
+        if (r != null)
+        {
+            *color |= (Convert.ToInt32(r) & 255) << 16;
+            foundCount <<= 1;
+        }
+        g = reader.GetAttribute("g");
+        if (g != null)
+        {
+            *color |= (Convert.ToInt32(g) & 255) << 8;
+            foundCount <<= 1;
+        }
+        b = reader.GetAttribute("b");
+        if (b != null)
+        {
+            *color |= Convert.ToInt32(b) & 255;
+            foundCount <<= 1;
+        }
+        bool checkedAppearence = (foundCount == 8);
+        return checkedAppearence;
+    }
+
+    internal unsafe static bool TryReadColorPacked(XmlReader reader, int* color)
+    {
+        int foundCount = 1;
+        string r = null, g = null, b = null;
+        int num = 0;
+        int num2 = 0;
+        int num3 = 0;
+        r = reader.GetAttribute("r");
+        if (r != null)
+        {
+            num = (Convert.ToInt32(r) & 255);
+            foundCount <<= 1;
+        }
+        g = reader.GetAttribute("g");
+        if (g != null)
+        {
+            num2 = (Convert.ToInt32(g) & 255);
+            foundCount <<= 1;
+        }
+        b = reader.GetAttribute("b");
+        if (b != null)
+        {
+            num3 = (Convert.ToInt32(b) & 255);
+            foundCount <<= 1;
+        }
+        *color = ((byte)num | (byte)num2 << 8 | (byte)num3 << 16);
+        bool checkedAppearence = (foundCount == 8);
+        return checkedAppearence;
+    }
+
+    internal unsafe static void CopyToWideString(string text, StdWideString* wStr)
+    {
+        ResizeWideString(wStr, (ulong)text.Length, '\0');
+        for (int i = 0; i < text.Length; i++)
+        {
+            ushort c2 = text[i];
+            *(ushort*)WideStringAt(wStr, (ulong)i) = c2;
+        }
+    }
+
+    internal unsafe static void CopyToNarrowString(string text, StdNarrowString* str)
+    {
+        ResizeNarrowString(str, (ulong)text.Length, 0);
+        for (int i = 0; i < text.Length; i++)
+        {
+            sbyte b2 = (sbyte)text[i];
+            *NarrowStringAt(str, (ulong)i) = b2;
+        }
+    }
+
+    internal static string ModeToString(sbyte mode)
+    {
+        string result;
+        switch (mode)
+        {
+            case 0:
+                result = "Auto";
+                break;
+            case 1:
+                result = "SceneLightOnly";
+                break;
+            case 2:
+                result = "AddCameraLight";
+                break;
+            default:
+                result = "Auto";
+                break;
+        }
+        return result;
+    }
+
+    internal static sbyte ModeFromString(string str)
+    {
+        sbyte result;
+        if (str.CompareTo(Module1.ModeToString(0)) == 0)
+        {
+            result = 0;
+        }
+        else
+        {
+            if (str.CompareTo(Module1.ModeToString(1)) == 0)
+            {
+                result = 1;
+            }
+            else
+            {
+                if (str.CompareTo(Module1.ModeToString(2)) == 0)
+                {
+                    result = 2;
+                }
+                else
+                {
+                    result = 0;
+                }
+            }
+        }
+        return result;
+    }
+
+    internal unsafe static void ReleaseStdObject(Opaque16BlockX* a)
+    {
+        DestroyStdObjectB((StdObjectB*)a);
+    }
+
+    internal unsafe static void GetResourceStringAsStdWStringManaged(char* resId, StdWideString* outString)
+    {
+        string resId2 = null;
+        resId2 = Strings.GetString(new string(resId));
+        if (!string.IsNullOrEmpty(resId2))
+        {
+            Module1.CopyToWideString(resId2, outString);
+        }
+    }
+
+    internal unsafe static bool ShowMessageBoxManaged(char* mesResId, MessageType messageType, bool title)
+    {
+        return Module1.ShowMessageBox(new string(mesResId), messageType, title);
+    }
+
+    internal static bool ShowMessageBox(string mesResId, MessageType messageType, bool title)
+    {
+        bool result;
+        switch (messageType)
+        {
+            case MessageType.Error:
+            {
+                string caption;
+                if (title)
+                {
+                    caption = Strings.GetString("VRError");
+                }
+                else
+                {
+                    caption = "";
+                }
+                string message = caption;
+                MessageBox.Show(Strings.GetString(mesResId), message, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                result = false;
+                break;
+            }
+            case MessageType.Warning:
+            {
+                string caption2;
+                if (title)
+                {
+                    caption2 = Strings.GetString("VRWarning");
+                }
+                else
+                {
+                    caption2 = "";
+                }
+                string message2 = caption2;
+                MessageBox.Show(Strings.GetString(mesResId), message2, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                result = false;
+                break;
+            }
+            case MessageType.Info:
+            {
+                string caption3;
+                if (title)
+                {
+                    caption3 = Strings.GetString("VRInfo");
+                }
+                else
+                {
+                    caption3 = "";
+                }
+                string message3 = caption3;
+                MessageBox.Show(Strings.GetString(mesResId), message3, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                result = false;
+                break;
+            }
+            default:
+                result = false;
+                break;
+        }
+        return result;
+    }
+
+    internal static void OnColorButtonClick(object sender, EventArgs e)
+    {
+        ColorDialog colorDialog = null;
+        colorDialog = new ColorDialog();
+        Color backColor = ((Button)sender).BackColor;
+        colorDialog.Color = backColor;
+        colorDialog.AllowFullOpen = true;
+        colorDialog.AnyColor = true;
+        colorDialog.SolidColorOnly = false;
+        colorDialog.FullOpen = true;
+        if (colorDialog.ShowDialog() == DialogResult.OK)
+        {
+            ((Button)sender).BackColor = colorDialog.Color;
+        }
+    }
+
+    internal static string GetStringForCommand(Vive.Command c)
+    {
+        string result;
+        switch (c)
+        {
+            case Vive.Command.Move:
+                result = Strings.GetString("VRControllerCommand_Move");
+                break;
+            case Vive.Command.TakeObject:
+                result = Strings.GetString("VRControllerCommand_TakeObject");
+                break;
+            case Vive.Command.ObjectTransformation:
+                result = Strings.GetString("VRControllerCommand_ObjectTransformation");
+                break;
+            case Vive.Command.Action:
+                result = Strings.GetString("VRControllerCommand_Action");
+                break;
+            case Vive.Command.Teleport:
+                result = Strings.GetString("VRControllerCommand_Teleport");
+                break;
+            case Vive.Command.DoSection:
+                result = Strings.GetString("VRControllerCommand_DoSection");
+                break;
+            case Vive.Command.Navigation:
+                result = Strings.GetString("VRControllerCommand_Navigation");
+                break;
+            case Vive.Command.WorkWithManipulators:
+                result = Strings.GetString("VRControllerCommand_WorkWithManipulators");
+                break;
+            case Vive.Command.ShowHide:
+                result = Strings.GetString("VRControllerCommand_ShowHide");
+                break;
+            case Vive.Command.MeasureDistance:
+                result = Strings.GetString("VRControllerCommand_MeasureDistance");
+                break;
+            case Vive.Command.Annotation:
+                result = Strings.GetString("VRControllerCommand_Annotation");
+                break;
+            default:
+                throw new Exception("Unknown command");
+        }
+        return result;
+    }
+
+    internal unsafe static void RefreshMenuIfChanged(LoadMenuOptions* a)
+    {
+        FileInfo fileInfo = null;
+        string fileName = null;
+        fileInfo = null;
+        fileName = Module1.GetMenuFileName(a);
+        fileInfo = new FileInfo(fileName);
+        if (fileInfo.LastWriteTime.ToBinary() != *(long*)a)
+        {
+            Module1.LoadMenuFromXml(XmlReader.Create(fileName));
+            *(long*)a = fileInfo.LastWriteTime.ToBinary();
+        }
+    }
+
+    internal unsafe static LoadMenuOptions* LoadMenuIfExists(LoadMenuOptions* a)
+    {
+        FileInfo fileInfo = null;
+        string fileName = null;
+        fileInfo = null;
+        fileName = Module1.GetMenuFileName(a);
+        fileInfo = new FileInfo(fileName);
+        if (fileInfo.Exists)
+        {
+            Module1.LoadMenuFromXml(XmlReader.Create(fileName));
+            *(long*)a = fileInfo.LastWriteTime.ToBinary();
+        }
+        return a;
+    }
+
+    internal unsafe static void CameraClicked(object sender, EventArgs args)
+    {
+        TFlex.Model.Document document = null;
+        IEnumerator enumerator = null;
+        ToolStripItem item;
+        item = (ToolStripItem)sender;
+        document = TFlex.Application.ActiveDocument;
+        enumerator = document.Cameras.GetEnumerator();
+        object obj;
+        bool isFound = false;
+        try
+        {
+            while (enumerator.MoveNext())
+            {
+                obj = enumerator.Current;
+                if (string.Equals(((ModelObject)obj).DisplayName, item.Text))
+                {
+                    document.Selection.DeselectAll();
+                    document.Selection.Select((ModelObject)obj);
+                    isFound = true;
+                    break;
+                }
+            }
+        }
+        finally
+        {
+            IDisposable disposable = enumerator as IDisposable;
+            if (disposable != null)
+            {
+                disposable.Dispose();
+            }
+        }
+        if (isFound)
+        {
+            if (item.Owner != null && item.Owner.Name == "StartVRSceneMenu")
+            {
+                Module1.RefreshMenuIfChanged(Module1.GetLoadMenuOptions());
+                StartViveSceneToVR((CTfw32Doc*)TFlex.Container.Manager.GetDocumentPtr(document).ToPointer());
+            }
+            else
+            {
+                Module1.RefreshMenuIfChanged(Module1.GetLoadMenuOptions());
+                StartVive((CTfw32Doc*)TFlex.Container.Manager.GetDocumentPtr(document).ToPointer());
+            }
+        }
+    }
+
+    internal unsafe static void CreateCamera(object sender, EventArgs args)
+    {
+        TFlex.Model.Document document = null;
+        TFlex.Model.Model3D.PerspectiveCamera camera = null;
+        ToolStripItem item;
+        item = null;
+        document = TFlex.Application.ActiveDocument;
+        document.BeginChanges(Strings.GetString("VR_CreateCameraForVR"));
+        camera = new TFlex.Model.Model3D.PerspectiveCamera(document);
+        TFlex.Model.Model3D.TransformationGroup transformationGroup = camera.Transformations.AddBaseTransfGroup();
+        transformationGroup.AddRotateTransf(TransformationCoordinate.Local, new Parameter(90));
+        transformationGroup.AddRotateTransf(TransformationCoordinate.Global, new Parameter(-90));
+        ((ModelObject)camera).Name = Strings.GetString("VR_CameraName");
+        document.EndChanges(true);
+        document.Selection.DeselectAll();
+        if (document.Cameras.Count > 0u)
+        {
+            ((ModelObject)camera).Regenerate(false);
+            document.Selection.Select((ModelObject)camera);
+            item = (ToolStripItem)sender;
+            if (item.Owner != null && item.Owner.Name == "StartVRSceneMenu")
+            {
+                Module1.RefreshMenuIfChanged(Module1.GetLoadMenuOptions());
+                StartViveSceneToVR((CTfw32Doc*)TFlex.Container.Manager.GetDocumentPtr(document).ToPointer());
+            }
+            else
+            {
+                Module1.RefreshMenuIfChanged(Module1.GetLoadMenuOptions());
+                StartVive((CTfw32Doc*)TFlex.Container.Manager.GetDocumentPtr(document).ToPointer());
+            }
+        }
+        else
+        {
+            Module1.ShowMessageBox("VR_CreateCameraFailed", MessageType.Error, true);
+        }
+    }
+
+    internal static ContextMenuStrip CreateCameraContextMenu(TFlex.Model.Document document, string name)
+    {
+        ContextMenuStrip result = null;
+        IEnumerator enumerator = null;
+        ToolStripItem item;
+        object obj = null;
+        item = null;
+        result = new ContextMenuStrip();
+        result.Name = name;
+        enumerator = document.Cameras.GetEnumerator();
+        try
+        {
+            while (enumerator.MoveNext())
+            {
+                obj = enumerator.Current;
+                item = result.Items.Add(((ModelObject)obj).DisplayName);
+                item.Click += Module1.CameraClicked;
+            }
+        }
+        finally
+        {
+            IDisposable disposable = enumerator as IDisposable;
+            if (disposable != null)
+            {
+                disposable.Dispose();
+            }
+        }
+        if (result.Items.Count == 0)
+        {
+            item = result.Items.Add(Strings.GetString("VR_CreateCamera"));
+            item.Click += Module1.CreateCamera;
+        }
+        return result;
+    }
+
+    internal unsafe static bool TryReadControllerRole(XmlReader reader, string attrName, Vive.ControllerRole* field)
+    {
+        string value = null;
+        value = reader.GetAttribute(attrName);
+        bool result;
+        if (value != null)
+        {
+            Vive.ControllerRole controllerRole = (Vive.ControllerRole)Convert.ToInt32(value);
+            *(int*)field = (int)controllerRole;
+            result = true;
+        }
+        else
+        {
+            result = false;
+        }
+        return result;
+    }
+
+    internal unsafe static bool TryReadBoolAttribute(XmlReader reader, string attrName, bool* field)
+    {
+        string value = null;
+        value = reader.GetAttribute(attrName);
+        bool result;
+        if (value != null)
+        {
+            *field = Convert.ToBoolean(value);
+            result = true;
+        }
+        else
+        {
+            result = false;
+        }
+        return result;
+    }
+
+    internal unsafe static bool TryReadFloatAttribute(XmlReader reader, string attrName, float* field)
+    {
+        string value = null;
+        value = reader.GetAttribute(attrName);
+        bool result;
+        if (value != null)
+        {
+            *field = Convert.ToSingle(value);
+            result = true;
+        }
+        else
+        {
+            result = false;
+        }
+        return result;
+    }
+
+    internal unsafe static bool TryReadIntAttribute(XmlReader reader, string attrName, int* field)
+    {
+        string value = null;
+        value = reader.GetAttribute(attrName);
+        bool result;
+        if (value != null)
+        {
+            *field = Convert.ToInt32(value);
+            result = true;
+        }
+        else
+        {
+            result = false;
+        }
+        return result;
+    }
+
+    internal unsafe static bool TryReadControllerDataEq(XmlReader reader, string attrName, Vive.VRSystemProfileItem.ControllerData.ControllerDataKind* field)
+    {
+        string value = null;
+        value = reader.GetAttribute(attrName);
+        bool result;
+        if (value != null)
+        {
+            Vive.VRSystemProfileItem.ControllerData.ControllerDataKind kind = (Vive.VRSystemProfileItem.ControllerData.ControllerDataKind)Convert.ToInt32(value);
+            *(int*)field = (int)kind;
+            result = true;
+        }
+        else
+        {
+            result = false;
+        }
+        return result;
+    }
+
+    internal unsafe static bool TryReadHand(XmlReader reader, string attrName, Vive.Hand* field)
+    {
+        string value = null;
+        value = reader.GetAttribute(attrName);
+        bool result;
+        if (value != null)
+        {
+            Vive.Hand hand = (Vive.Hand)Convert.ToInt32(value);
+            *(int*)field = (int)hand;
+            result = true;
+        }
+        else
+        {
+            result = false;
+        }
+        return result;
+    }
+
+    internal unsafe static bool TryReadFloorMode(XmlReader reader, string attrName, Vive.VRSystemProfileItem.Data.FloorMode* field)
+    {
+        string value = null;
+        value = reader.GetAttribute(attrName);
+        bool result;
+        if (value != null)
+        {
+            Vive.VRSystemProfileItem.Data.FloorMode floorMode = (Vive.VRSystemProfileItem.Data.FloorMode)Convert.ToInt32(value);
+            *(int*)field = (int)floorMode;
+            result = true;
+        }
+        else
+        {
+            result = false;
+        }
+        return result;
+    }
+
+    internal unsafe static void AutoSizeFormControls(Graphics cg, System.Windows.Forms.Form parentControl, int* w, int* h, Dictionary<Control, int> exclusionOptionDictionary)
+    {
+        Control control;
+        int exclusionOption;
+        IEnumerator enumerator = null;
+        control = null;
+        if (cg != null)
+        {
+            enumerator = parentControl.Controls.GetEnumerator();
+            try
+            {
+                while (enumerator.MoveNext())
+                {
+                    control = (Control)enumerator.Current;
+                    exclusionOption = 0;
+                    if (exclusionOptionDictionary != null && !exclusionOptionDictionary.TryGetValue(control, out exclusionOption))
+                    {
+                        exclusionOption = 0;
+                    }
+                    if (exclusionOption != -1)
+                    {
+                        SizeF textSize = cg.MeasureString(control.Text, control.Font);
+                        int offset = (control is CheckBox) ? 30 : 5;
+                        if ((exclusionOption & 4) == 0 && control.Width < (int)textSize.Width + offset)
+                        {
+                            control.Width = (int)textSize.Width + offset;
+                        }
+                        if ((exclusionOption & 1) == 0 && control.Width > *w)
+                        {
+                            *w = control.Width;
+                        }
+                        if ((exclusionOption & 2) == 0 && textSize.Height > (float)control.Height)
+                        {
+                            control.Height = (int)textSize.Height;
+                            if (control.Height > *h)
+                            {
+                                *h = control.Height;
+                            }
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                IDisposable disposable = enumerator as IDisposable;
+                if (disposable != null)
+                {
+                    disposable.Dispose();
+                }
+            }
+        }
+    }
+
+    internal unsafe static void AutoSizeGroupBoxControls(Graphics cg, GroupBox parentControl, int* w, int* h, Dictionary<Control, int> exclusionOptionDictionary)
+    {
+        Control control;
+        int exclusionOption;
+        IEnumerator enumerator = null;
+        control = null;
+        if (cg != null)
+        {
+            enumerator = parentControl.Controls.GetEnumerator();
+            try
+            {
+                while (enumerator.MoveNext())
+                {
+                    control = (Control)enumerator.Current;
+                    exclusionOption = 0;
+                    if (exclusionOptionDictionary != null && !exclusionOptionDictionary.TryGetValue(control, out exclusionOption))
+                    {
+                        exclusionOption = 0;
+                    }
+                    if (exclusionOption != -1)
+                    {
+                        SizeF textSize = cg.MeasureString(control.Text, control.Font);
+                        int offset = (control is CheckBox) ? 30 : 5;
+                        if ((exclusionOption & 4) == 0 && control.Width < (int)textSize.Width + offset)
+                        {
+                            control.Width = (int)textSize.Width + offset;
+                        }
+                        if ((exclusionOption & 1) == 0 && control.Width > *w)
+                        {
+                            *w = control.Width;
+                        }
+                        if ((exclusionOption & 2) == 0 && textSize.Height > (float)control.Height)
+                        {
+                            control.Height = (int)textSize.Height;
+                            if (control.Height > *h)
+                            {
+                                *h = control.Height;
+                            }
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                IDisposable disposable = enumerator as IDisposable;
+                if (disposable != null)
+                {
+                    disposable.Dispose();
+                }
+            }
+        }
+    }
+
+    internal unsafe static StdPointerAar* PassThroughStdAar(StdPointerAar* _Val)
+    {
+        StdPointerAar* result = _Val;
+        return result;
+    }
+
+    internal unsafe static StdPointerAat* SwapStdAatPointer(StdPointerAat** _Val, StdPointerAat** _New_val)
+    {
+        StdPointerAat* previous = *_Val;
+        *_Val = *_New_val;
+        return previous;
+    }
+
+    internal unsafe static StdPointerAav* PassThroughStdAav(StdPointerAav* _Val)
+    {
+        StdPointerAav* result = _Val;
+        return result;
+    }
+
+    internal unsafe static piecewise_construct_t* PassThroughPiecewiseTag(piecewise_construct_t* _Arg)
+    {
+        piecewise_construct_t* result = _Arg;
+        return result;
+    }
+
+    internal unsafe static StdPointerAau* PassThroughStdAau(StdPointerAau* _Arg)
+    {
+        StdPointerAau* result = _Arg;
+        return result;
+    }
+
+    internal unsafe static StdPointerHr* PassThroughStdHr(StdPointerHr* _Arg)
+    {
+        StdPointerHr* result = _Arg;
+        return result;
+    }
+
+    internal unsafe static StdPointerAat** PassThroughStdAatPointer(StdPointerAat** _Arg)
+    {
+        StdPointerAat** ptr = _Arg;
+        StdPointerAat** result = ptr;
+        return result;
+    }
+
+    internal unsafe static StdPointerAat* ExchangeStdAatPointer(StdPointerAat** _Val, void** _New_val)
+    {
+        StdPointerAat* previous = *_Val;
+        *_Val = (StdPointerAat*)*_New_val;
+        return previous;
+    }
+
+    internal unsafe static StdPointerAat** PassThroughStdAatPointerAlt(StdPointerAat** _Val)
+    {
+        StdPointerAat** ptr = _Val;
+        StdPointerAat** result = ptr;
+        return result;
+    }
+
+    internal unsafe static StdPointerAat** PassThroughStdAatPointerArg(StdPointerAat** _Arg)
+    {
+        StdPointerAat** ptr = _Arg;
+        StdPointerAat** result = ptr;
+        return result;
+    }
+
+    internal unsafe static StdPointerAar* PassThroughStdAarAlt(StdPointerAar* _Val)
+    {
+        StdPointerAar* result = _Val;
+        return result;
+    }
+
+    internal unsafe static void EnsureVrInitialized(vr.COpenVRContext* a)
+    {
+        if (Module1.vrInitToken != VR_GetInitToken())
+        {
+            Module1.ClearVrContext(a);
+            uint initToken = VR_GetInitToken();
+            Module1.vrInitToken = initToken;
+        }
+    }
+
+    internal unsafe static ViveControllerMeshes.MeshData* GetLeftControllerMesh()
+    {
+        return Module1.ToMeshData(Module1.GetLeftRenderModel(Module1.GetControllerMeshes()));
+    }
+
+    internal unsafe static ViveControllerMeshes.MeshData* GetRightControllerMesh()
+    {
+        return Module1.ToMeshData(Module1.GetRightRenderModel(Module1.GetControllerMeshes()));
+    }
+
+    internal unsafe static f.FunctionObjectAbd* PassThroughFAbd(f.FunctionObjectAbd* _Arg)
+    {
+        f.FunctionObjectAbd* result = _Arg;
+        return result;
+    }
+
+    internal unsafe static f.FunctionObjectAbf* PassThroughFAbf(f.FunctionObjectAbf* _Arg)
+    {
+        f.FunctionObjectAbf* result = _Arg;
+        return result;
+    }
+
+    internal unsafe static ushort** PassThroughUshortPointer(ushort** _Arg)
+    {
+        ushort** result = _Arg;
+        return result;
+    }
+
+    internal unsafe static int* PassThroughIntPointer(int* _Arg)
+    {
+        int* result = _Arg;
+        return result;
+    }
+
+    internal unsafe static TransformMath.MathDx* PassThroughTfmDx(TransformMath.MathDx* _Arg)
+    {
+        TransformMath.MathDx* result = _Arg;
+        return result;
+    }
+
+    internal unsafe static TransformMath.Vector3* PassThroughTfmVector3(TransformMath.Vector3* _Arg)
+    {
+        TransformMath.Vector3* result = _Arg;
+        return result;
+    }
+
+    internal unsafe static ushort* PassThroughUshort(ushort* _Arg)
+    {
+        ushort* result = _Arg;
+        return result;
+    }
+
+    internal unsafe static o.RenderModelMesh* PassThroughRenderModelMesh(o.RenderModelMesh* _Arg)
+    {
+        o.RenderModelMesh* result = _Arg;
+        return result;
+    }
+
+    internal unsafe static TransformMath.MathDx** PassThroughTfmDxPointer(TransformMath.MathDx** _Arg)
+    {
+        TransformMath.MathDx** result = _Arg;
+        return result;
+    }
+
+    internal unsafe static TransformMath.MathDx* PassThroughTfmDxAlt(TransformMath.MathDx* _Arg)
+    {
+        TransformMath.MathDx* result = _Arg;
+        return result;
+    }
+
+    internal unsafe static TransformMath.Vector3* PassThroughTfmVector3Alt(TransformMath.Vector3* _Arg)
+    {
+        TransformMath.Vector3* result = _Arg;
+        return result;
+    }
+
+    internal unsafe static void* DeleteRenderModelMesh(o.RenderModelMesh* a, uint A_0)
+    {
+        o.RenderModelMesh* ptr = a;
+        uint num = A_0;
+        DestroyRenderModelMesh(ptr);
+        if ((num & 1U) != 0U)
+        {
+            delete(ptr, 136uL);
+        }
+        void* result = ptr;
+        return result;
+    }
+
+    internal unsafe static o.RenderModelMesh* PassThroughRenderModelMeshAlt(o.RenderModelMesh* _Arg)
+    {
+        o.RenderModelMesh* result = _Arg;
+        return result;
+    }
+
+    internal unsafe static void ReleaseStdAbe(StdObjectAbe* a)
+    {
+        Module1.DestroyStdAbe(a);
+    }
+
+    internal unsafe static void ReleaseStdWw(NativePointBuffer* a)
+    {
+        Module1.DestroyPointBuffer(a);
+    }
+
+    internal unsafe static int** PassThroughIntPointerPointer(int** _Arg)
+    {
+        int** result = _Arg;
+        return result;
+    }
+
+    internal unsafe static StdObjectAbi* PassThroughStdAbi(StdObjectAbi* _Arg)
+    {
+        StdObjectAbi* result = _Arg;
+        return result;
+    }
+
+    internal unsafe static TransformMath.MathDx** PassThroughTfmDxPointerAlt(TransformMath.MathDx** _Arg)
+    {
+        TransformMath.MathDx** result = _Arg;
+        return result;
+    }
+
+    internal unsafe static StdObjectAbj* PassThroughStdAbj(StdObjectAbj* _Arg)
+    {
+        StdObjectAbj* result = _Arg;
+        return result;
+    }
+
+    internal unsafe static TransformMath.Vector3** PassThroughTfmVector3Pointer(TransformMath.Vector3** _Arg)
+    {
+        TransformMath.Vector3** result = _Arg;
+        return result;
+    }
+
+    internal static void IgnoreMemoryOrder(memory_order _Order)
+    {
+        memory_order order = _Order;
+    }
+
+    internal unsafe static double ComputeVector3dDistance(TransformMath.SSE.Vector3d* a, TransformMath.SSE.Vector3d* b)
+    {
+        return Vector3dDistance(a, b);
+    }
+
+    internal static void NoOpStepOne()
+    {
+    }
+
+    internal static void NoOpStepTwo()
+    {
+    }
+
+    internal static void NoOpStepThree()
+    {
+    }
+
+    internal static void NoOpStepFour()
+    {
+    }
+
+    internal static void NoOpStepFive()
+    {
+    }
+
+    internal unsafe static void CopyEgiFromBzj()
+    {
+        Module1.targetValue = Module1.sourceValue;
+    }
+
+    internal unsafe static void SpinUntilFlagClear(TFlex.Threading.SpinLock* a)
+    {
+        while (TestAndSetFlag((atomic_flag*)a, memory_order.memory_order_acquire))
+        {
+            _Thrd_yield();
+        }
+    }
+
+    internal unsafe static void ReleaseStdAcc(StdObjectAcc* a)
+    {
+        DestroyStdAco((StdObjectAco*)a);
+    }
+
+    internal unsafe static void ReleaseStdAcd(StdObjectAcd* a)
+    {
+        DestroyStdAcm((StdObjectAcm*)a);
+    }
+
+    internal unsafe static void ReleaseStdAce(Opaque16BlockL* a)
+    {
+        DestroyStdAct((StdObjectAct*)a);
+    }
+
+    internal unsafe static void SetViveMateSolverSave(Vive.ViveMateSolver* a, bool save)
+    {
+        *(bool*)(a) = save;
+    }
+
+    internal unsafe static TFlex.Dynamics.Solver* GetSolverFromStdAch(StdObjectAch* a)
+    {
+        TFlex.Dynamics.Solver* result = *(TFlex.Dynamics.Solver**)a;
+        return result;
+    }
+
+    internal unsafe static CMate* GetCMateFromStdAcj(StdObjectAcj* a)
+    {
+        CMate* result = *(CMate**)a;
+        return result;
+    }
+
+    internal unsafe static TFlex.Dynamics.Constraint* GetConstraintFromStdAbz(StdObjectAbz* a)
+    {
+        TFlex.Dynamics.Constraint* result = *(TFlex.Dynamics.Constraint**)a;
+        return result;
+    }
+
+    internal unsafe static Constraint3D** GetConstraint3DArray(StdObjectAcg* a)
+    {
+        Constraint3D** result = (Constraint3D**)((byte*)*(void**)a + 32L);
+        return result;
+    }
+
+    internal unsafe static void ReplaceViveMateData(StdObjectAcq* a, Vive.ViveMateSolver.Data* _Ptr)
+    {
+        Vive.ViveMateSolver.Data* previous = *(Vive.ViveMateSolver.Data**)a;
+        *(Vive.ViveMateSolver.Data**)a = _Ptr;
+        if (previous != null)
+        {
+            GetStdAdyFromBlock((NativeBlock97Size8*)a);
+            DestroyViveMateData(previous);
+            delete(previous, 176uL);
+        }
+    }
+
+    internal unsafe static Vive.ViveMateSolver.Data* GetViveMateData(StdObjectAcq* a)
+    {
+        Vive.ViveMateSolver.Data* result = *(Vive.ViveMateSolver.Data**)a;
+        return result;
+    }
+
+    internal unsafe static void ResetViveMateData(StdObjectAcq* a)
+    {
+        if (*(long*)a != 0L)
+        {
+            GetStdAdyFromBlock((NativeBlock97Size8*)a);
+            Vive.ViveMateSolver.Data* data = *(Vive.ViveMateSolver.Data**)a;
+            if (data != null)
+            {
+                DestroyViveMateData(data);
+                delete(data, 176uL);
+            }
+        }
+    }
+
+    internal unsafe static StdObjectAcj* GetStdAcjFromStdAcy(StdObjectAcy* a)
+    {
+        StdObjectAcj* result = ToStdAcj(*(long*)a);
+        return result;
+    }
+
+    internal unsafe static bool HasConstraint(StdObjectAbz* a)
+    {
+        bool result = *(long*)a != 0L;
+        return result;
+    }
+
+    internal unsafe static TransformMath.SSE.Vector3d* PassThroughVector3d(TransformMath.SSE.Vector3d* _Arg)
+    {
+        TransformMath.SSE.Vector3d* result = _Arg;
+        return result;
+    }
+
+    internal unsafe static StdObjectAbu* PassThroughStdAbu(StdObjectAbu* _Arg)
+    {
+        StdObjectAbu* result = _Arg;
+        return result;
+    }
+
+    internal unsafe static Constraint3D*** PassThroughConstraint3DPointer(Constraint3D*** _Arg)
+    {
+        Constraint3D*** result = _Arg;
+        return result;
+    }
+
+    internal unsafe static TFlex.Dynamics.Solver* PassThroughSolver(TFlex.Dynamics.Solver* _Val)
+    {
+        TFlex.Dynamics.Solver* result = _Val;
+        return result;
+    }
+
+    internal unsafe static TFDocRegenContext** PassThroughRegenContext(TFDocRegenContext** _Arg)
+    {
+        TFDocRegenContext** ptr = _Arg;
+        TFDocRegenContext** result = ptr;
+        return result;
+    }
+
+    internal unsafe static Operation3DBase** PassThroughOperationPointer(Operation3DBase** _Arg)
+    {
+        Operation3DBase** ptr = _Arg;
+        Operation3DBase** result = ptr;
+        return result;
+    }
+
+    internal unsafe static CMate* PassThroughCMate(CMate* _Val)
+    {
+        CMate* result = _Val;
+        return result;
+    }
+
+    internal unsafe static Operation3DBase** PassThroughOperationPointerAlt(Operation3DBase** _Arg)
+    {
+        Operation3DBase** ptr = _Arg;
+        Operation3DBase** result = ptr;
+        return result;
+    }
+
+    internal unsafe static StdObjectAcj* PassThroughStdAcj(StdObjectAcj* _Arg)
+    {
+        StdObjectAcj* result = _Arg;
+        return result;
+    }
+
+    internal unsafe static TFlex.Dynamics.PointPointDistanceConstraint* PassThroughPointDistanceConstraint(TFlex.Dynamics.PointPointDistanceConstraint* _Val)
+    {
+        TFlex.Dynamics.PointPointDistanceConstraint* pointPointDistanceConstraint = _Val;
+        return pointPointDistanceConstraint;
+    }
+
+    internal unsafe static int ReadIntSource(int* _Source)
+    {
+        int num = *_Source;
+        return num;
+    }
+
+    internal unsafe static int ReadIntSourceAlt(int* _Source)
+    {
+        int num = *_Source;
+        return num;
+    }
+
+    internal unsafe static StdObjectAcg* InitStdAcgIterator(StdObjectAcg* a, StdNodeAdb* _Pnode, StdListAdc* _Plist)
+    {
+        *(StdNodeAdb**)a = _Pnode;
+        AdoptIteratorList((_Iterator_base0*)a, _Plist);
+        return a;
+    }
+}

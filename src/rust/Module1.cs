@@ -1,0 +1,858 @@
+internal partial class Module1 {
+    internal static unsafe Vive.CommandBitSet* FillCommandBits(Vive.CommandBitSet* self) {
+        *(long*)self = 0L;
+        for (int index = 0; index <= 10; index = index + 1) {
+            bool enabled = index != 3;
+            if (enabled && index >= 0) {
+                *(long*)self = *(long*)self | 1L << index;
+            }
+        }
+        Vive.CommandBitSet* result = self;
+        return result;
+    }
+    internal static unsafe TFlex.df* StoreMarkStyleFlag(TFlex.df* self, MarkStyleFlag flag) {
+        *(int*)self = (int)flag;
+        return self;
+    }
+    internal static unsafe Vive.Command GetCommand8(Vive.gp* self) {
+        Vive.Command result = (Vive.Command)8;
+        return result;
+    }
+    internal static unsafe Vive.Command GetCommand5(Vive.go* self) {
+        Vive.Command result = (Vive.Command)5;
+        return result;
+    }
+    internal static unsafe Vive.Command GetCommand7(Vive.gk* self) {
+        Vive.Command result = (Vive.Command)7;
+        return result;
+    }
+    internal static unsafe Vive.Command GetCommand6(Vive.gj* self) {
+        Vive.Command result = (Vive.Command)6;
+        return result;
+    }
+    internal static unsafe Vive.Command GetCommand4(Vive.gi* self) {
+        Vive.Command result = (Vive.Command)4;
+        return result;
+    }
+    internal static unsafe void ReplaceSolverAndRelease(NativeStandardTypes.ih* self, Vive.ViveMateSolver* _Ptr) {
+        Vive.ViveMateSolver* solver, old;
+        Vive.ViveMateSolver* previous = *(Vive.ViveMateSolver**)self;
+        *(Vive.ViveMateSolver**)self = _Ptr;
+        old = previous;
+        if (old != null) {
+            NativeStandardTypes.ol* deleter = ohm((NativeStandardTypes.NativeBlock98Size8*)self);
+            solver = old;
+            if (solver != null) {
+                kta(solver);
+                if ((1 & 1) != 0) {
+                    delete((void*)solver, 32ul);
+                }
+            }
+        }
+    }
+    internal static unsafe void ReleaseSolver(NativeStandardTypes.ih* self) {
+        if (*(long*)self != 0L) {
+            Vive.ViveMateSolver* solver;
+            NativeStandardTypes.ol* deleter = ohm((NativeStandardTypes.NativeBlock98Size8*)self);
+            solver = *(Vive.ViveMateSolver**)self;
+            if (solver != null) {
+                kta(solver);
+                if ((1 & 1) != 0) {
+                    delete((void*)solver, 32ul);
+                }
+            }
+        }
+    }
+    internal static unsafe Vive.Command GetCommand2(Vive.gd* self) {
+        Vive.Command result = (Vive.Command)2;
+        return result;
+    }
+    internal static unsafe void ReplaceIconContainerAndRelease(NativeStandardTypes.ib* self, Vive.AnnotationIconContainer* _Ptr) {
+        Vive.AnnotationIconContainer* container, old;
+        Vive.AnnotationIconContainer* previous = *(Vive.AnnotationIconContainer**)self;
+        *(Vive.AnnotationIconContainer**)self = _Ptr;
+        old = previous;
+        if (old != null) {
+            NativeStandardTypes.om* deleter = ohn((NativeStandardTypes.NativeBlock51Size8*)self);
+            container = old;
+            if (container != null) {
+                jli(container);
+                if ((1 & 1) != 0) {
+                    delete((void*)container, 80ul);
+                }
+            }
+        }
+    }
+    internal static unsafe void ReleaseIconContainer(NativeStandardTypes.ib* self) {
+        if (*(long*)self != 0L) {
+            Vive.AnnotationIconContainer* container;
+            NativeStandardTypes.om* deleter = ohn((NativeStandardTypes.NativeBlock51Size8*)self);
+            container = *(Vive.AnnotationIconContainer**)self;
+            if (container != null) {
+                jli(container);
+                if ((1 & 1) != 0) {
+                    delete((void*)container, 80ul);
+                }
+            }
+        }
+    }
+    internal static unsafe Vive.Command GetCommand10(Vive.fy* self) {
+        Vive.Command result = (Vive.Command)10;
+        return result;
+    }
+    internal static unsafe void ForwardKbCleanup(NativeStandardTypes.kb* self) {
+        jjm(self);
+    }
+    internal static unsafe void ForwardKcCleanup(NativeStandardTypes.kc* self) {
+        jjn(self);
+    }
+    internal static unsafe Vive.CommandTool* GetCommandToolPointer(NativeStandardTypes.ho* self) {
+        Vive.CommandTool* result = *(Vive.CommandTool**)self;
+        return result;
+    }
+    internal static unsafe void ForwardKgCleanup(NativeStandardTypes.kg* self) {
+        jjq(self);
+    }
+    internal static unsafe void ForwardKiCleanup(NativeStandardTypes.ki* self) {
+        jjr(self);
+    }
+    internal static unsafe void ForwardFgCleanup(NativeHandle8C* self) {
+        DestroyFgObject(self);
+    }
+    internal static unsafe NativeHandle8H* AssignLifetimeObject(NativeHandle8H* self, SelScnObj* ptr) {
+        *(SelScnObj**)self = ptr;
+        SelScnObj* obj = *(SelScnObj**)self;
+        if (obj != null) {
+            ooc((TLifeTime*)obj);
+        }
+        return self;
+    }
+    internal static unsafe Vive.Command GetCommand9(Vive.fk* self) {
+        Vive.Command result = (Vive.Command)9;
+        return result;
+    }
+    internal static unsafe Vive.Command GetCommand1(Vive.fc* self) {
+        Vive.Command result = (Vive.Command)1;
+        return result;
+    }
+    internal static unsafe Vive.Command GetCommand0(Vive.fa* self) {
+        Vive.Command result = (Vive.Command)0;
+        return result;
+    }
+    internal static unsafe void ForwardKoCleanup(NativeStandardTypes.ko* self) {
+        jju(self);
+    }
+    internal static unsafe void ForwardKpCleanup(NativeStandardTypes.kp* self) {
+        jjw(self);
+    }
+    internal static unsafe void ReplaceDeltaTransformData(NativeStandardTypes.hg* self, Vive.SelObjTransformWrapper.DeltaTransformData* _Ptr) {
+        Vive.SelObjTransformWrapper.DeltaTransformData* data, old;
+        Vive.SelObjTransformWrapper.DeltaTransformData* previous = *(Vive.SelObjTransformWrapper.DeltaTransformData**)self;
+        *(Vive.SelObjTransformWrapper.DeltaTransformData**)self = _Ptr;
+        old = previous;
+        if (old != null) {
+            NativeStandardTypes.oy* deleter = ohr((NativeStandardTypes.NativeBlock84Size8*)self);
+            data = old;
+            delete((void*)data, 132ul);
+        }
+    }
+    internal static unsafe void ReleaseDeltaTransformData(NativeStandardTypes.hg* self) {
+        if (*(long*)self != 0L) {
+            Vive.SelObjTransformWrapper.DeltaTransformData* data;
+            NativeStandardTypes.oy* deleter = ohr((NativeStandardTypes.NativeBlock84Size8*)self);
+            data = *(Vive.SelObjTransformWrapper.DeltaTransformData**)self;
+            delete((void*)data, 132ul);
+        }
+    }
+    internal static unsafe void ReplaceTransformData(NativeStandardTypes.hf* self, Vive.SelObjTransformWrapper.Data* _Ptr) {
+        Vive.SelObjTransformWrapper.Data* data, old;
+        Vive.SelObjTransformWrapper.Data* previous = *(Vive.SelObjTransformWrapper.Data**)self;
+        *(Vive.SelObjTransformWrapper.Data**)self = _Ptr;
+        old = previous;
+        if (old != null) {
+            NativeStandardTypes.mm* deleter = ohs((NativeStandardTypes.NativeBlock83Size8*)self);
+            data = old;
+            delete((void*)data, 48ul);
+        }
+    }
+    internal static unsafe void ReleaseTransformData(NativeStandardTypes.hf* self) {
+        if (*(long*)self != 0L) {
+            Vive.SelObjTransformWrapper.Data* data;
+            NativeStandardTypes.mm* deleter = ohs((NativeStandardTypes.NativeBlock83Size8*)self);
+            data = *(Vive.SelObjTransformWrapper.Data**)self;
+            delete((void*)data, 48ul);
+        }
+    }
+    internal static unsafe void ForwardKqCleanup(NativeStandardTypes.kq* self) {
+        jjy(self);
+    }
+    internal static unsafe void ForwardKrCleanup(NativeStandardTypes.kr* self) {
+        jkb(self);
+    }
+    internal static unsafe void ForwardKuCleanup(NativeStandardTypes.ku* self) {
+        jke(self);
+    }
+    internal static unsafe void ReleaseMenuPage(NativeStandardTypes.fr* self) {
+        if (*(long*)self != 0L) {
+            Vive.MenuPage* page;
+            NativeStandardTypes.dm* deleter = oho((NativeStandardTypes.NativeBlock76Size8*)self);
+            page = *(Vive.MenuPage**)self;
+            if (page != null) {
+                ReleaseMenuPage(page);
+                if ((1 & 1) != 0) {
+                    delete((void*)page, 8ul);
+                }
+            }
+        }
+    }
+    internal static unsafe void ForwardKyCleanup(NativeStandardTypes.ky* self) {
+        jkf(self);
+    }
+    internal static unsafe void ForwardKzCleanup(NativeStandardTypes.kz* self) {
+        jkg(self);
+    }
+    internal static unsafe void ForwardLaCleanup(NativeStandardTypes.la* self) {
+        jkh(self);
+    }
+    internal static unsafe void ForwardLbCleanup(NativeStandardTypes.lb* self) {
+        jki(self);
+    }
+    internal static unsafe void ReleasePaSlot(NativeStandardTypes.el* self) {
+        if (*(long*)self != 0L) {
+            NativeStandardTypes.Opaque32BlockB* slot;
+            NativeStandardTypes.ok* deleter = ohl((NativeStandardTypes.NativeBlock100Size8*)self);
+            slot = *(NativeStandardTypes.Opaque32BlockB**)self;
+            delete((void*)slot, 32ul);
+        }
+    }
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe NativeHandle8D* AssignLifetimeFrom(NativeHandle8D* self, NativeHandle8D* other) {
+        SelectableObject* obj;
+        SelectableObject* source = *(SelectableObject**)other;
+        *(SelectableObject**)self = source;
+        obj = *(SelectableObject**)self;
+        if (obj != null) {
+            ooc((TLifeTime*)obj);
+        }
+        return self;
+    }
+    internal static unsafe void ForwardExCleanup(NativeStandardTypes.ex* self) {
+        jkl(self);
+    }
+    internal static unsafe void ReplaceFixedRay(NativeStandardTypes.jn* self, Vive.Controller.FixedRay* _Ptr) {
+        Vive.Controller.FixedRay* ray, old;
+        Vive.Controller.FixedRay* previous = *(Vive.Controller.FixedRay**)self;
+        *(Vive.Controller.FixedRay**)self = _Ptr;
+        old = previous;
+        if (old != null) {
+            NativeStandardTypes.pc* deleter = oht((NativeStandardTypes.NativeBlock56Size8*)self);
+            ray = old;
+            delete((void*)ray, 28ul);
+        }
+    }
+    internal static unsafe void ReleaseFixedRay(NativeStandardTypes.jn* self) {
+        if (*(long*)self != 0L) {
+            Vive.Controller.FixedRay* ray;
+            NativeStandardTypes.pc* deleter = oht((NativeStandardTypes.NativeBlock56Size8*)self);
+            ray = *(Vive.Controller.FixedRay**)self;
+            delete((void*)ray, 28ul);
+        }
+    }
+    internal static unsafe void ForwardLiCleanup(NativeStandardTypes.Opaque16BlockA* self) {
+        jko(self);
+    }
+    internal static unsafe void ForwardLjCleanup(NativeStandardTypes.lj* self) {
+        jkq(self);
+    }
+    internal static unsafe void ForwardLlCleanup(NativeStandardTypes.ll* self) {
+        jkr(self);
+    }
+    internal static unsafe NativeStandardTypes.StdWideString* ConstructFromChars(NativeStandardTypes.StdWideString* self, char* _Ptr) {
+        NativeStandardTypes.StdWideString* result = jfh(self, _Ptr, ofe(jlf(_Ptr)));
+        return result;
+    }
+    internal static unsafe void NoOpLo(NativeStandardTypes.NativeBlock45Size32* self) {
+    }
+    internal static unsafe NativeStandardTypes.StdWideString* CopyAssignString(NativeStandardTypes.StdWideString* self, NativeStandardTypes.StdWideString* _Right) {
+        NativeStandardTypes.StdWideString* result;
+        NativeStandardTypes.hc* rightAllocator, leftAllocator;
+        NativeStandardTypes.StdWideString* right = _Right;
+        if ((nint)self == (nint)right) {
+            result = self;
+        } else {
+            leftAllocator = sgu((NativeStandardTypes.NativeBlock45Size32*)self);
+            rightAllocator = sgu((NativeStandardTypes.NativeBlock45Size32*)_Right);
+            jks(self);
+            ogo(leftAllocator, rightAllocator);
+            jkt(self, _Right);
+            result = self;
+        }
+        return result;
+    }
+    internal static unsafe void NoOpLp(NativeStandardTypes.NativeBlock21Size32* self) {
+    }
+    internal static long GetMaxLongValue() {
+        long result;
+        result = long.MaxValue;
+        return result;
+    }
+    internal static unsafe NativeStandardTypes.StdPointerHr* ReturnHrPointer(NativeStandardTypes.StdPointerHr* _Arg) {
+        NativeStandardTypes.StdPointerHr* result = _Arg;
+        return result;
+    }
+    internal static unsafe int* ReturnIntPointer(int* _Arg) {
+        int* result = _Arg;
+        return result;
+    }
+    internal static unsafe NativeStandardTypes.mi* ReturnMiPointer(NativeStandardTypes.mi* _Arg) {
+        NativeStandardTypes.mi* result = _Arg;
+        return result;
+    }
+    internal static unsafe int** ReturnIntPointerPointer(int** _Arg) {
+        int** result = _Arg;
+        return result;
+    }
+    internal static unsafe TransformMath.SSE.Vector3d* ReturnVector3dPointerA(TransformMath.SSE.Vector3d* _Arg) {
+        TransformMath.SSE.Vector3d* result = _Arg;
+        return result;
+    }
+    internal static unsafe TransformMath.SSE.Vector3d* ReturnVector3dPointerB(TransformMath.SSE.Vector3d* _Arg) {
+        TransformMath.SSE.Vector3d* result = _Arg;
+        return result;
+    }
+    internal static unsafe ATL.NativeBlock* ReturnEhPointer(ATL.NativeBlock* _Arg) {
+        ATL.NativeBlock* result = _Arg;
+        return result;
+    }
+    internal static unsafe TransformMath.Vector3* ReturnVector3Pointer(TransformMath.Vector3* _Arg) {
+        TransformMath.Vector3* result = _Arg;
+        return result;
+    }
+    internal static unsafe NativeStandardTypes.Opaque16BlockAS* ReturnFjPointer(NativeStandardTypes.Opaque16BlockAS* _Arg) {
+        NativeStandardTypes.Opaque16BlockAS* result = _Arg;
+        return result;
+    }
+    internal static unsafe NativeStandardTypes.hm* ReturnHmPointer(NativeStandardTypes.hm* _Arg) {
+        NativeStandardTypes.hm* result = _Arg;
+        return result;
+    }
+    internal static unsafe f.hp* ReturnHpPointer(f.hp* _Arg) {
+        f.hp* result = _Arg;
+        return result;
+    }
+    internal static unsafe Vive.AnnotationIconContainer** ReturnIconContainerPointerPointer(Vive.AnnotationIconContainer** _Arg) {
+        Vive.AnnotationIconContainer** result = _Arg;
+        return result;
+    }
+    internal static unsafe NativeStandardTypes.fr* ReturnFrPointer(NativeStandardTypes.fr* _Arg) {
+        NativeStandardTypes.fr* result = _Arg;
+        return result;
+    }
+    internal static unsafe f.hs* ReturnHsPointer(f.hs* _Arg) {
+        f.hs* result = _Arg;
+        return result;
+    }
+    internal static unsafe NativeStandardTypes.ht* ReturnHtPointer(NativeStandardTypes.ht* _Arg) {
+        NativeStandardTypes.ht* result = _Arg;
+        return result;
+    }
+    internal static unsafe NativeStandardTypes.hu* ReturnHuPointer(NativeStandardTypes.hu* _Arg) {
+        NativeStandardTypes.hu* result = _Arg;
+        return result;
+    }
+    internal static unsafe f.hv* ReturnHvPointer(f.hv* _Arg) {
+        f.hv* result = _Arg;
+        return result;
+    }
+    internal static unsafe NativeStandardTypes.hw* ReturnHwPointer(NativeStandardTypes.hw* _Arg) {
+        NativeStandardTypes.hw* result = _Arg;
+        return result;
+    }
+    internal static unsafe f.ic* ReturnIcPointer(f.ic* _Arg) {
+        f.ic* result = _Arg;
+        return result;
+    }
+    internal static unsafe Vive.AnnotationCommandProcessor** ReturnAnnotationProcessorPointer(Vive.AnnotationCommandProcessor** _Arg) {
+        Vive.AnnotationCommandProcessor** result = _Arg;
+        return result;
+    }
+    internal static unsafe f.ii* ReturnIiPointer(f.ii* _Arg) {
+        f.ii* result = _Arg;
+        return result;
+    }
+    internal static unsafe Vive.TransformationCommandProcessor** ReturnTransformProcessorPointer(Vive.TransformationCommandProcessor** _Arg) {
+        Vive.TransformationCommandProcessor** result = _Arg;
+        return result;
+    }
+    internal static unsafe f.il* ReturnIlPointer(f.il* _Arg) {
+        f.il* result = _Arg;
+        return result;
+    }
+    internal static unsafe f.im* ReturnImPointer(f.im* _Arg) {
+        f.im* result = _Arg;
+        return result;
+    }
+    internal static unsafe TransformMath.Plane* ReturnPlanePointer(TransformMath.Plane* _Arg) {
+        TransformMath.Plane* result = _Arg;
+        return result;
+    }
+    internal static unsafe NativeStandardTypes.Opaque20BlockD* ReturnIpPointer(NativeStandardTypes.Opaque20BlockD* _Arg) {
+        NativeStandardTypes.Opaque20BlockD* result = _Arg;
+        return result;
+    }
+    internal static unsafe f.iv* ReturnIvPointer(f.iv* _Arg) {
+        f.iv* result = _Arg;
+        return result;
+    }
+    internal static unsafe Vive.BaseActivationControllerProcessor** ReturnActivationProcessorPointer(Vive.BaseActivationControllerProcessor** _Arg) {
+        Vive.BaseActivationControllerProcessor** result = _Arg;
+        return result;
+    }
+    internal static unsafe f.ji* ReturnJiPointer(f.ji* _Arg) {
+        f.ji* result = _Arg;
+        return result;
+    }
+    internal static unsafe Vive.NavigationControllerProcessor** ReturnNavigationProcessorPointer(Vive.NavigationControllerProcessor** _Arg) {
+        Vive.NavigationControllerProcessor** result = _Arg;
+        return result;
+    }
+    internal static unsafe f.jk* ReturnJkPointer(f.jk* _Arg) {
+        f.jk* result = _Arg;
+        return result;
+    }
+    internal static unsafe f.jl* ReturnJlPointer(f.jl* _Arg) {
+        f.jl* result = _Arg;
+        return result;
+    }
+    internal static unsafe NativeStandardTypes.nh* ReturnNhPointer(NativeStandardTypes.nh* _Arg) {
+        NativeStandardTypes.nh* result = _Arg;
+        return result;
+    }
+    internal static unsafe Vive.Transform* ReturnTransformPointer(Vive.Transform* _Arg) {
+        Vive.Transform* result = _Arg;
+        return result;
+    }
+    internal static unsafe TransformMath.Matrix4* ReturnMatrix4Pointer(TransformMath.Matrix4* _Arg) {
+        TransformMath.Matrix4* result = _Arg;
+        return result;
+    }
+    internal static unsafe boost.ks* ReturnKsPointer(boost.ks* _Arg) {
+        boost.ks* result = _Arg;
+        return result;
+    }
+    internal static unsafe NativeStandardTypes.fq* ReturnFqPointer(NativeStandardTypes.fq* _Arg) {
+        NativeStandardTypes.fq* result = _Arg;
+        return result;
+    }
+    internal static unsafe NativeStandardTypes.hc* ReturnHcPointer(NativeStandardTypes.hc* _Arg) {
+        NativeStandardTypes.hc* result = _Arg;
+        return result;
+    }
+    internal static unsafe NativeStandardTypes.gy* ReturnGyPointer(NativeStandardTypes.gy* _Arg) {
+        NativeStandardTypes.gy* result = _Arg;
+        return result;
+    }
+    internal static unsafe NativeStandardTypes.NativeBlock02Size16* ConstructGtWithNavigation(NativeStandardTypes.NativeBlock02Size16* self, f.jl* _Func, Vive.NavigationControllerProcessor** processor) {
+        f.jl* func;
+        Vive.NavigationControllerProcessor** argument = processor;
+        func = _Func;
+        NativeStandardTypes._One_then_variadic_args_t tag = default(NativeStandardTypes._One_then_variadic_args_t);
+        ojb((NativeStandardTypes.NativeBlock114Size16*)self, tag, func, argument);
+        return self;
+    }
+    internal static unsafe NativeStandardTypes.NativeBlock03Size16* ConstructGsWithNavigation(NativeStandardTypes.NativeBlock03Size16* self, f.jk* _Func, Vive.NavigationControllerProcessor** processor) {
+        f.jk* func;
+        Vive.NavigationControllerProcessor** argument = processor;
+        func = _Func;
+        NativeStandardTypes._One_then_variadic_args_t tag = default(NativeStandardTypes._One_then_variadic_args_t);
+        ojc((NativeStandardTypes.NativeBlock115Size16*)self, tag, func, argument);
+        return self;
+    }
+    internal static unsafe NativeStandardTypes.gr* ConstructGrWithNavigation(NativeStandardTypes.gr* self, f.ji* _Func, Vive.NavigationControllerProcessor** processor) {
+        f.ji* func;
+        Vive.NavigationControllerProcessor** argument = processor;
+        func = _Func;
+        NativeStandardTypes._One_then_variadic_args_t tag = default(NativeStandardTypes._One_then_variadic_args_t);
+        ojd((NativeStandardTypes.NativeBlock10Size16*)self, tag, func, argument);
+        return self;
+    }
+    internal static unsafe NativeStandardTypes.fp* ConstructFpWithIcons(NativeStandardTypes.fp* self, f.hp* _Func, Vive.AnnotationIconContainer** container) {
+        f.hp* func;
+        Vive.AnnotationIconContainer** argument = container;
+        func = _Func;
+        NativeStandardTypes._One_then_variadic_args_t tag = default(NativeStandardTypes._One_then_variadic_args_t);
+        ojm((NativeStandardTypes.NativeBlock112Size16*)self, tag, func, argument);
+        return self;
+    }
+    internal static unsafe void DestroyFgObject(NativeHandle8C* self) {
+        SelScnObj** slot = (SelScnObj**)self;
+        SelScnObj* obj = *slot;
+        if (obj != null) {
+            ood((TLifeTime*)obj);
+        }
+        *(long*)self = 0L;
+    }
+    internal static unsafe void DestroyEwObject(NativeHandle8D* self) {
+        SelectableObject** slot = (SelectableObject**)self;
+        SelectableObject* obj = *slot;
+        if (obj != null) {
+            ood((TLifeTime*)obj);
+        }
+        *(long*)self = 0L;
+    }
+    internal static ushort ClampMaxMetaToZero(ushort _Meta) {
+        ushort flag, value, result, max;
+        ushort sentinel = 65535;
+        if (_Meta != sentinel) {
+            value = _Meta;
+        } else {
+            max = 65535;
+            if (max == 0) {
+                flag = 1;
+            } else {
+                flag = 0;
+            }
+            value = flag;
+        }
+        result = value;
+        return result;
+    }
+    internal static unsafe NativeStandardTypes.nw* ReturnNwPointer(NativeStandardTypes.nw* self, NativeStandardTypes.nh* node) {
+        return self;
+    }
+    internal static unsafe NativeStandardTypes.dm* ReturnDmPointer(NativeStandardTypes.dm* _Arg) {
+        NativeStandardTypes.dm* result = _Arg;
+        return result;
+    }
+    internal static unsafe SelScnObj** ReturnSelScnObjPointerPointer(SelScnObj** _Arg) {
+        SelScnObj** result = _Arg;
+        return result;
+    }
+    internal static unsafe Vive.Block** ReturnBlockPointerPointer(Vive.Block** _Arg) {
+        Vive.Block** result = _Arg;
+        return result;
+    }
+    internal static unsafe Vive.Block** ReturnBlockPointerPointerB(Vive.Block** _Arg) {
+        Vive.Block** result = _Arg;
+        return result;
+    }
+    internal static unsafe char** ReturnCharPointerPointer(char** _Arg) {
+        char** result = _Arg;
+        return result;
+    }
+    internal static unsafe NativeStandardTypes.hc* ReturnHcPointerB(NativeStandardTypes.hc* _Arg) {
+        NativeStandardTypes.hc* result = _Arg;
+        return result;
+    }
+    internal static unsafe NativeStandardTypes.hd* ReturnHdPointer(NativeStandardTypes.hd* _Arg) {
+        NativeStandardTypes.hd* result = _Arg;
+        return result;
+    }
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool AlwaysTrueFd(Vive.ac.__l7.fd* _Arg) {
+        bool result = true;
+        return result;
+    }
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool AlwaysTrueFe(Vive.ac.__l7.fe* _Arg) {
+        bool result = true;
+        return result;
+    }
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool AlwaysTrueFf(Vive.ac.__l7.ff* _Arg) {
+        bool result = true;
+        return result;
+    }
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool AlwaysTrueFs(NativeStandardTypes.fs* _Arg) {
+        bool result = true;
+        return result;
+    }
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool AlwaysTrueFt(NativeStandardTypes.ft* _Arg) {
+        bool result = true;
+        return result;
+    }
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool AlwaysTrueFx(NativeStandardTypes.fx* _Arg) {
+        bool result = true;
+        return result;
+    }
+    internal static unsafe Vive.SelObjTransformWrapper** ReturnTransformWrapperPointerPointer(Vive.SelObjTransformWrapper** _Arg) {
+        Vive.SelObjTransformWrapper** result = _Arg;
+        return result;
+    }
+    internal static unsafe Vive.SelObjTransformWrapper** ReturnTransformWrapperPointerPointerB(Vive.SelObjTransformWrapper** _Arg) {
+        Vive.SelObjTransformWrapper** result = _Arg;
+        return result;
+    }
+    internal static unsafe TransformMath.Matrix4* ReturnMatrix4PointerB(TransformMath.Matrix4* _Arg) {
+        TransformMath.Matrix4* result = _Arg;
+        return result;
+    }
+    internal static unsafe boost.ks* ReturnKsPointerB(boost.ks* _Arg) {
+        boost.ks* result = _Arg;
+        return result;
+    }
+    internal static unsafe NativeStandardTypes.hd* ReturnHdPointerB(NativeStandardTypes.hd* _Arg) {
+        NativeStandardTypes.hd* result = _Arg;
+        return result;
+    }
+    internal static unsafe TransformMath.MathDx* ReturnDxPointer(TransformMath.MathDx* _Arg) {
+        TransformMath.MathDx* result = _Arg;
+        return result;
+    }
+    internal static unsafe NativeStandardTypes.hc* ReturnHcPointerC(NativeStandardTypes.hc* _Arg) {
+        NativeStandardTypes.hc* result = _Arg;
+        return result;
+    }
+    internal static unsafe NativeStandardTypes.gy* ReturnGyPointerB(NativeStandardTypes.gy* _Arg) {
+        NativeStandardTypes.gy* result = _Arg;
+        return result;
+    }
+    internal static unsafe NativeStandardTypes.kj* ReturnKjPointer(NativeStandardTypes.kj* _Val) {
+        NativeStandardTypes.kj* result = _Val;
+        return result;
+    }
+    internal static unsafe NativeStandardTypes.Opaque20BlockC* ReturnGnPointer(NativeStandardTypes.Opaque20BlockC* _Val) {
+        NativeStandardTypes.Opaque20BlockC* result = _Val;
+        return result;
+    }
+    internal static unsafe char* ReturnCharPointer(char* _Val) {
+        char* result = _Val;
+        return result;
+    }
+    internal static unsafe NativeStandardTypes.lm* ReturnLmPointer(NativeStandardTypes.lm* _Val) {
+        NativeStandardTypes.lm* result = _Val;
+        return result;
+    }
+    internal static unsafe void ReleasePqIfRequested(NativeStandardTypes.pq* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Dealloc) {
+        if (_Dealloc) {
+            omc((void*)self, 40ul);
+        }
+    }
+    internal static unsafe void ReleasePpIfRequested(NativeStandardTypes.pp* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Dealloc) {
+        if (_Dealloc) {
+            omc((void*)self, 32ul);
+        }
+    }
+    internal static unsafe void ReleasePoIfRequested(NativeStandardTypes.po* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Dealloc) {
+        if (_Dealloc) {
+            omc((void*)self, 32ul);
+        }
+    }
+    internal static unsafe void ReleasePmIfRequested(NativeStandardTypes.pm* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Dealloc) {
+        if (_Dealloc) {
+            omc((void*)self, 16ul);
+        }
+    }
+    internal static unsafe void ReleasePlIfRequested(NativeStandardTypes.pl* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Dealloc) {
+        if (_Dealloc) {
+            omc((void*)self, 16ul);
+        }
+    }
+    internal static unsafe void ReleasePkIfRequested(NativeStandardTypes.pk* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Dealloc) {
+        if (_Dealloc) {
+            omc((void*)self, 16ul);
+        }
+    }
+    internal static int ComputeModeFlags(int _Mode) {
+        int flags = 0;
+        if ((_Mode & 1) == 0) {
+            flags = flags | 4;
+        }
+        if ((_Mode & 2) == 0) {
+            flags = flags | 2;
+        }
+        if ((_Mode & 8) != 0) {
+            flags = flags | 8;
+        }
+        if ((_Mode & 4) != 0) {
+            flags = flags | 16;
+        }
+        int result = flags;
+        return result;
+    }
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool IsLeftLessThanRight(NativeStandardTypes.oi* self, int* _Left, int* _Right) {
+        int less;
+        if (*_Left < *_Right) {
+            less = 1;
+        } else {
+            less = 0;
+        }
+        bool result = less != 0;
+        return result;
+    }
+    internal static unsafe void ForwardRaCleanup(NativeStandardTypes.ra* self) {
+        omo((NativeStandardTypes.qi*)self);
+    }
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool AlwaysTrueFp(NativeStandardTypes.fp* _Arg) {
+        bool result = true;
+        return result;
+    }
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool AlwaysTrueFz(NativeStandardTypes.NativeBlock05Size32* _Arg) {
+        bool result = true;
+        return result;
+    }
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool AlwaysTrueGa(NativeStandardTypes.ga* _Arg) {
+        bool result = true;
+        return result;
+    }
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool AlwaysTrueGb(NativeStandardTypes.NativeBlock04Size32* _Arg) {
+        bool result = true;
+        return result;
+    }
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool AlwaysTrueGq(NativeStandardTypes.NativeBlock01Size24* _Arg) {
+        bool result = true;
+        return result;
+    }
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool AlwaysTrueGr(NativeStandardTypes.gr* _Arg) {
+        bool result = true;
+        return result;
+    }
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool AlwaysTrueGs(NativeStandardTypes.NativeBlock03Size16* _Arg) {
+        bool result = true;
+        return result;
+    }
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool AlwaysTrueGt(NativeStandardTypes.NativeBlock02Size16* _Arg) {
+        bool result = true;
+        return result;
+    }
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool AlwaysTrueGv(Vive.ai.__l21.gv* _Arg) {
+        bool result = true;
+        return result;
+    }
+    internal static unsafe sbyte** ReturnSbytePointerPointer(sbyte** _Arg) {
+        sbyte** result = _Arg;
+        return result;
+    }
+    internal static unsafe sbyte** ReturnSbytePointerPointerB(sbyte** _Val) {
+        sbyte** result = _Val;
+        return result;
+    }
+    internal static unsafe sbyte** ReturnSbytePointerPointerC(sbyte** _Arg) {
+        sbyte** result = _Arg;
+        return result;
+    }
+    internal static unsafe NativeStandardTypes.lx** ReturnLxPointerPointer(NativeStandardTypes.lx** _Arg) {
+        NativeStandardTypes.lx** result = _Arg;
+        return result;
+    }
+    internal static unsafe char** ReturnCharPointerPointerB(char** _Val) {
+        char** result = _Val;
+        return result;
+    }
+    internal static unsafe char** ReturnCharPointerPointerC(char** _Arg) {
+        char** result = _Arg;
+        return result;
+    }
+    internal static unsafe TransformMath.SSE.Vector3d* ReturnVector3dPointerC(TransformMath.SSE.Vector3d* _Val) {
+        TransformMath.SSE.Vector3d* result = _Val;
+        return result;
+    }
+    internal static unsafe Vive.SelObjTransformWrapper.Data** ReturnDataPointerPointer(Vive.SelObjTransformWrapper.Data** _Arg) {
+        Vive.SelObjTransformWrapper.Data** result = _Arg;
+        return result;
+    }
+    internal static unsafe TransformMath.MathDx* ReturnDxPointerB(TransformMath.MathDx* _Val) {
+        TransformMath.MathDx* result = _Val;
+        return result;
+    }
+    internal static unsafe NativeStandardTypes.oi* ReturnOiPointer(NativeStandardTypes.oi* _Arg) {
+        NativeStandardTypes.oi* result = _Arg;
+        return result;
+    }
+    internal static unsafe NativeStandardTypes._Zero_then_variadic_args_t* ReturnZeroVariadicPointer(NativeStandardTypes._Zero_then_variadic_args_t* _Arg) {
+        NativeStandardTypes._Zero_then_variadic_args_t* result = _Arg;
+        return result;
+    }
+    internal static unsafe NativeStandardTypes.ot* ReturnOtPointer(NativeStandardTypes.ot* _Arg) {
+        NativeStandardTypes.ot* result = _Arg;
+        return result;
+    }
+    internal static unsafe NativeStandardTypes.md** ReturnMdPointerPointer(NativeStandardTypes.md** _Val) {
+        NativeStandardTypes.md** result = _Val;
+        return result;
+    }
+    internal static unsafe NativeStandardTypes.md** ReturnMdPointerPointerB(NativeStandardTypes.md** _Arg) {
+        NativeStandardTypes.md** result = _Arg;
+        return result;
+    }
+    internal static unsafe NativeStandardTypes._One_then_variadic_args_t* ReturnOneVariadicPointer(NativeStandardTypes._One_then_variadic_args_t* _Arg) {
+        NativeStandardTypes._One_then_variadic_args_t* result = _Arg;
+        return result;
+    }
+    internal static unsafe NativeStandardTypes.lx* SwapLxPointer(NativeStandardTypes.lx** _Val, void** _New_val) {
+        NativeStandardTypes.lx* result;
+        NativeStandardTypes.lx* previous = *_Val;
+        *(long*)_Val = *(long*)_New_val;
+        result = previous;
+        return result;
+    }
+    internal static unsafe NativeStandardTypes.dm* ReturnDmPointerB(NativeStandardTypes.dm* _Val) {
+        NativeStandardTypes.dm* result = _Val;
+        return result;
+    }
+    internal static unsafe NativeStandardTypes.dm* ReturnDmPointerC(NativeStandardTypes.dm* _Arg) {
+        NativeStandardTypes.dm* result = _Arg;
+        return result;
+    }
+    internal static unsafe void DestroyIsoAxisTranslateFix(TFlex.GeomFixes.CoordSystemIsoAxisTranslateGeomFix* obj) {
+        TFlex.GeomFixes.CoordSystemIsoAxisTranslateGeomFix* fix = obj;
+        if (fix != null) {
+            omx(fix);
+            if ((1 & 1) != 0) {
+                delete((void*)fix, 56ul);
+            }
+        }
+    }
+    internal static unsafe void DestroyIsoAxisRotateFix(TFlex.GeomFixes.CoordSystemIsoAxisRotateGeomFix* obj) {
+        TFlex.GeomFixes.CoordSystemIsoAxisRotateGeomFix* fix = obj;
+        if (fix != null) {
+            omy(fix);
+            if ((1 & 1) != 0) {
+                delete((void*)fix, 56ul);
+            }
+        }
+    }
+    internal static unsafe Vive.MenuPage* SwapMenuPage(Vive.MenuPage** _Val, void** _New_val) {
+        Vive.MenuPage* result;
+        Vive.MenuPage* previous = *_Val;
+        *(long*)_Val = *(long*)_New_val;
+        result = previous;
+        return result;
+    }
+    internal static unsafe NativeStandardTypes.ky* ReturnKyPointer(NativeStandardTypes.ky* _Arg) {
+        NativeStandardTypes.ky* result = _Arg;
+        return result;
+    }
+    internal static unsafe NativeStandardTypes.ll* ReturnLlPointer(NativeStandardTypes.ll* _Arg) {
+        NativeStandardTypes.ll* result = _Arg;
+        return result;
+    }
+    internal static unsafe void ReleaseRnIfRequested(NativeStandardTypes.rn* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Dealloc) {
+        if (_Dealloc) {
+            omc((void*)self, 16ul);
+        }
+    }
+    internal static unsafe void ReleaseRmIfRequested(NativeStandardTypes.rm* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Dealloc) {
+        if (_Dealloc) {
+            omc((void*)self, 24ul);
+        }
+    }
+    internal static unsafe void ReleaseRlIfRequested(NativeStandardTypes.rl* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Dealloc) {
+        if (_Dealloc) {
+            omc((void*)self, 24ul);
+        }
+    }
+}
