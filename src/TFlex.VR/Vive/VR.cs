@@ -14,6 +14,7 @@ using TFlex.Model.Model3D;
 using TFlex.Model.Visualization;
 using Vive;
 using static Module1;
+using Container = TFlex.Container;
 
 namespace Vive
 {
@@ -153,6 +154,48 @@ public class Application : Plugin, IDisposable
       }
 
       base.HelpWindowOpeningEventHandler(args);
+   }
+
+   internal ContextMenuStrip cameraMenu;
+
+   protected override unsafe void OnCommand(Document document, int id)
+   {
+      switch ((Command)id)
+      {
+      case Command.StartVR_Excl:
+         ShowCameraMenu(document, "StartVRMenu");
+         break;
+      case Command.StopVR_Excl:
+         ShowCameraMenu(document, "StartVRSceneMenu");
+         break;
+      case Command.StartVR:
+         RefreshMenuIfChanged(GetLoadMenuOptions());
+         StartVive((CTfw32Doc*)Container.Manager.GetDocumentPtr(document).ToPointer());
+         break;
+      case Command.StartVRWin:
+         RefreshMenuIfChanged(GetLoadMenuOptions());
+         StartViveSceneToVR((CTfw32Doc*)Container.Manager.GetDocumentPtr(document).ToPointer());
+         break;
+      case Command.StopVR:
+         StopVive((CTfw32Doc*)Container.Manager.GetDocumentPtr(document).ToPointer());
+         break;
+      case Command.VR_Settings:
+         using (DialogForController dialog = new DialogForController())
+            dialog.ShowDialog();
+         break;
+      case Command.VR_Help:
+         ShowHelpWindow();
+         break;
+      }
+   }
+
+   // The camera menu of the start commands; the one shown before is disposed.
+   private void ShowCameraMenu(Document document, System.String name)
+   {
+      if (cameraMenu != null)
+         cameraMenu.Dispose();
+      cameraMenu = CreateCameraContextMenu(document, name);
+      cameraMenu.Show(Cursor.Position);
    }
 
    protected void _RegisterCommand(int id, System.String name)
