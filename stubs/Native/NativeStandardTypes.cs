@@ -446,6 +446,14 @@ namespace NativeStandardTypes
 // and live at the holder's own address; strings keep their characters in memory from AllocHGlobal.
 internal static unsafe partial class Module1
 {
+   // operator new with a value, and operator delete.
+   internal static T* NativeNew<T>(T value) where T : unmanaged
+   {
+      T* pointer = (T*)Marshal.AllocHGlobal(sizeof(T));
+      *pointer = value;
+      return pointer;
+   }
+
    internal static void delete(void* pointer, ulong size) { Marshal.FreeHGlobal((IntPtr)pointer); }
    internal static void omc(void* pointer, ulong size) { delete(pointer, size); }
    internal static void npe(axp* deleter, long pointer) { Marshal.FreeHGlobal((IntPtr)pointer); }
@@ -608,12 +616,20 @@ internal static unsafe partial class Module1
    internal static void pal(NativeBlock06Size24* set, Vive.StringListID* ids, int* count) { *count = 0; }
 
    // std::string and std::wstring.
+   // A string's characters, resized to size and terminated; new characters are fill.
+   private static T* ResizeCharacters<T>(T* data, ulong oldSize, ulong size, T fill) where T : unmanaged
+   {
+      IntPtr bytes = (IntPtr)(long)((size + 1) * (ulong)sizeof(T));
+      data = (T*)(data == null ? Marshal.AllocHGlobal(bytes) : Marshal.ReAllocHGlobal((IntPtr)data, bytes));
+      for (ulong i = oldSize; i < size; i++)
+         data[i] = fill;
+      data[size] = default(T);
+      return data;
+   }
+
    internal static void ResizeNarrowString(StdNarrowString* text, ulong size, sbyte fill)
    {
-      text->data = (sbyte*)Marshal.ReAllocHGlobal((IntPtr)text->data, (IntPtr)(long)(size + 1));
-      for (ulong i = text->size; i < size; i++)
-         text->data[i] = fill;
-      text->data[size] = 0;
+      text->data = ResizeCharacters(text->data, text->size, size, fill);
       text->size = size;
    }
 
@@ -621,10 +637,7 @@ internal static unsafe partial class Module1
 
    internal static void ResizeWideString(StdWideString* text, ulong size, char fill)
    {
-      text->data = (char*)Marshal.ReAllocHGlobal((IntPtr)text->data, (IntPtr)(long)(2 * (size + 1)));
-      for (ulong i = text->size; i < size; i++)
-         text->data[i] = fill;
-      text->data[size] = '\0';
+      text->data = ResizeCharacters(text->data, text->size, size, fill);
       text->size = size;
    }
 

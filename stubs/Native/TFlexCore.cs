@@ -78,7 +78,7 @@ internal static unsafe partial class Module1
       return (TFlex.Model.Document)GCHandle.FromIntPtr(doc->document).Target;
    }
 
-   internal static CTFCom_Is3D* oqe() { return (CTFCom_Is3D*)Marshal.AllocHGlobal(sizeof(CTFCom_Is3D)); }
+   internal static CTFCom_Is3D* oqe() { return NativeNew(new CTFCom_Is3D()); }
 
    // A shared_ptr to the regeneration context keeps the context; its deleter frees it.
    internal static void ConstructWithDeleter(StdSharedPtrBaseAet* holder, RegenContextDeleterFunction deleter, TFDocRegenContext** context)

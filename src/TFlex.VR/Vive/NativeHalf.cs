@@ -27,7 +27,7 @@ internal static unsafe partial class Module1
    internal static Vive.GlobalSettingsMap* mgu()
    {
       if (gnw == null)
-         gnw = (Vive.GlobalSettingsMap*)Marshal.AllocHGlobal(sizeof(Vive.GlobalSettingsMap));
+         gnw = NativeNew(new Vive.GlobalSettingsMap());
       return gnw;
    }
 
@@ -58,25 +58,22 @@ internal static unsafe partial class Module1
    internal static TransformMath.AABoundingBox* lrp()
    {
       if (emptyBox == null)
-      {
-         emptyBox = (TransformMath.AABoundingBox*)Marshal.AllocHGlobal(sizeof(TransformMath.AABoundingBox));
-         *emptyBox = new TransformMath.AABoundingBox();
-      }
+         emptyBox = NativeNew(new TransformMath.AABoundingBox());
       return emptyBox;
    }
 
-   internal static TextMesh* khw(NativeStandardTypes.StdNarrowString* text) { return (TextMesh*)Marshal.AllocHGlobal(sizeof(TextMesh)); }
+   internal static TextMesh* khw(NativeStandardTypes.StdNarrowString* text) { return NativeNew(new TextMesh()); }
 
    internal static VRRender* oab(int width, int height, CTFBaseView* view, TFlex.Scene.IScene* vrScene, bool cameraLighting, int bgColor)
    {
-      return (VRRender*)Marshal.AllocHGlobal(sizeof(VRRender));
+      return NativeNew(new VRRender());
    }
 
    // The headset stand-in loads no render models for its controllers.
    internal static ViveControllerMeshes* GetControllerMeshes()
    {
       if (controllerMeshes == null)
-         controllerMeshes = (ViveControllerMeshes*)Marshal.AllocHGlobal(sizeof(ViveControllerMeshes));
+         controllerMeshes = NativeNew(new ViveControllerMeshes());
       return controllerMeshes;
    }
 

@@ -2,7 +2,6 @@
 // OpenVR stand-in), with the controller commands that the menu file beside TFlexVR.dll names.
 using System.IO;
 using System.Linq;
-using System.Runtime.InteropServices;
 using System.Xml;
 
 internal static unsafe partial class Module1
@@ -13,10 +12,7 @@ internal static unsafe partial class Module1
    internal static Vive.VR_Global* mdl()
    {
       if (vrGlobal == null)
-      {
-         vrGlobal = (Vive.VR_Global*)Marshal.AllocHGlobal(sizeof(Vive.VR_Global));
-         *vrGlobal = new Vive.VR_Global { leftController = -1, rightController = -1 };
-      }
+         vrGlobal = NativeNew(new Vive.VR_Global { leftController = -1, rightController = -1 });
       return vrGlobal;
    }
 
@@ -62,10 +58,7 @@ internal static unsafe partial class Module1
    internal static LoadMenuOptions* GetLoadMenuOptions()
    {
       if (loadMenuOptions == null)
-      {
-         loadMenuOptions = (LoadMenuOptions*)Marshal.AllocHGlobal(sizeof(long));
-         *(long*)loadMenuOptions = 0L;
-      }
+         loadMenuOptions = (LoadMenuOptions*)NativeNew(0L);
       return loadMenuOptions;
    }
 
