@@ -288,7 +288,7 @@ internal partial class Module1
         fileInfo = null;
         fileName = Module1.GetMenuFileName(a);
         fileInfo = new FileInfo(fileName);
-        if (fileInfo.LastWriteTime.ToBinary() != *(long*)a)
+        if (fileInfo.Exists && fileInfo.LastWriteTime.ToBinary() != *(long*)a)
         {
             Module1.LoadMenuFromXml(XmlReader.Create(fileName));
             *(long*)a = fileInfo.LastWriteTime.ToBinary();

@@ -143,6 +143,25 @@ public unsafe class SessionTests : HostTest
    }
 
    [Fact]
+   public void VRStartsFromTheCameraMenuWithoutAMenuFile()
+   {
+      string file = Module1.GetMenuFileName(Module1.GetLoadMenuOptions());
+      File.Move(file, file + ".away");
+      try
+      {
+         Document document = Open("Front");
+         Plugin.Run(document, Command.StartVR_Excl);
+         Plugin.cameraMenu.Items[0].PerformClick();
+
+         Assert.True(Module1.IsVRWork());
+      }
+      finally
+      {
+         File.Move(file + ".away", file);
+      }
+   }
+
+   [Fact]
    public void TheShippedMenuFileNamesEveryControllerCommand()
    {
       Plugin.Run(OpenWithSelectedCamera(), Command.StartVR);
