@@ -14,24 +14,24 @@ internal partial class Module1 {
         *(int*)self = (int)flag;
         return self;
     }
-    internal static unsafe Vive.Command GetCommand8(Vive.gp* self) {
-        Vive.Command result = (Vive.Command)8;
+    internal static unsafe Vive.Command GetShowHideCommand(Vive.gp* self) {
+        Vive.Command result = Vive.Command.ShowHide;
         return result;
     }
-    internal static unsafe Vive.Command GetCommand5(Vive.go* self) {
-        Vive.Command result = (Vive.Command)5;
+    internal static unsafe Vive.Command GetSectionCommand(Vive.go* self) {
+        Vive.Command result = Vive.Command.Section;
         return result;
     }
-    internal static unsafe Vive.Command GetCommand7(Vive.gk* self) {
-        Vive.Command result = (Vive.Command)7;
+    internal static unsafe Vive.Command GetManipulatorCommand(Vive.gk* self) {
+        Vive.Command result = Vive.Command.Manipulator;
         return result;
     }
-    internal static unsafe Vive.Command GetCommand6(Vive.gj* self) {
-        Vive.Command result = (Vive.Command)6;
+    internal static unsafe Vive.Command GetNavigationCommand(Vive.gj* self) {
+        Vive.Command result = Vive.Command.Navigation;
         return result;
     }
-    internal static unsafe Vive.Command GetCommand4(Vive.gi* self) {
-        Vive.Command result = (Vive.Command)4;
+    internal static unsafe Vive.Command GetTeleportCommand(Vive.gi* self) {
+        Vive.Command result = Vive.Command.Teleport;
         return result;
     }
     internal static unsafe void ReplaceSolverAndRelease(NativeStandardTypes.ih* self, Vive.ViveMateSolver* _Ptr) {
@@ -63,8 +63,8 @@ internal partial class Module1 {
             }
         }
     }
-    internal static unsafe Vive.Command GetCommand2(Vive.gd* self) {
-        Vive.Command result = (Vive.Command)2;
+    internal static unsafe Vive.Command GetTransformationCommand(Vive.gd* self) {
+        Vive.Command result = Vive.Command.Transformation;
         return result;
     }
     internal static unsafe void ReplaceIconContainerAndRelease(NativeStandardTypes.ib* self, Vive.AnnotationIconContainer* _Ptr) {
@@ -96,8 +96,8 @@ internal partial class Module1 {
             }
         }
     }
-    internal static unsafe Vive.Command GetCommand10(Vive.fy* self) {
-        Vive.Command result = (Vive.Command)10;
+    internal static unsafe Vive.Command GetAnnotationCommand(Vive.fy* self) {
+        Vive.Command result = Vive.Command.Annotation;
         return result;
     }
     internal static unsafe void ForwardKbCleanup(NativeStandardTypes.kb* self) {
@@ -127,16 +127,16 @@ internal partial class Module1 {
         }
         return self;
     }
-    internal static unsafe Vive.Command GetCommand9(Vive.fk* self) {
-        Vive.Command result = (Vive.Command)9;
+    internal static unsafe Vive.Command GetMeasuringCommand(Vive.fk* self) {
+        Vive.Command result = Vive.Command.Measuring;
         return result;
     }
-    internal static unsafe Vive.Command GetCommand1(Vive.fc* self) {
-        Vive.Command result = (Vive.Command)1;
+    internal static unsafe Vive.Command GetPickUpCommand(Vive.fc* self) {
+        Vive.Command result = Vive.Command.PickUp;
         return result;
     }
-    internal static unsafe Vive.Command GetCommand0(Vive.fa* self) {
-        Vive.Command result = (Vive.Command)0;
+    internal static unsafe Vive.Command GetMoveCommand(Vive.fa* self) {
+        Vive.Command result = Vive.Command.Move;
         return result;
     }
     internal static unsafe void ForwardKoCleanup(NativeStandardTypes.ko* self) {

@@ -245,31 +245,31 @@ internal partial class Module1
             case Vive.Command.Move:
                 result = Strings.GetString("VRControllerCommand_Move");
                 break;
-            case Vive.Command.TakeObject:
+            case Vive.Command.PickUp:
                 result = Strings.GetString("VRControllerCommand_TakeObject");
                 break;
-            case Vive.Command.ObjectTransformation:
+            case Vive.Command.Transformation:
                 result = Strings.GetString("VRControllerCommand_ObjectTransformation");
                 break;
-            case Vive.Command.Action:
+            case Vive.Command.RunAction:
                 result = Strings.GetString("VRControllerCommand_Action");
                 break;
             case Vive.Command.Teleport:
                 result = Strings.GetString("VRControllerCommand_Teleport");
                 break;
-            case Vive.Command.DoSection:
+            case Vive.Command.Section:
                 result = Strings.GetString("VRControllerCommand_DoSection");
                 break;
             case Vive.Command.Navigation:
                 result = Strings.GetString("VRControllerCommand_Navigation");
                 break;
-            case Vive.Command.WorkWithManipulators:
+            case Vive.Command.Manipulator:
                 result = Strings.GetString("VRControllerCommand_WorkWithManipulators");
                 break;
             case Vive.Command.ShowHide:
                 result = Strings.GetString("VRControllerCommand_ShowHide");
                 break;
-            case Vive.Command.MeasureDistance:
+            case Vive.Command.Measuring:
                 result = Strings.GetString("VRControllerCommand_MeasureDistance");
                 break;
             case Vive.Command.Annotation:

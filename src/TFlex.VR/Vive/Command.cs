@@ -4,16 +4,16 @@ namespace Vive
    // controller commands of the VR menu, which are bits of a CommandBitSet and so stay below 64.
    internal enum Command
    {
-      Move = 0, VerticalMove = Move,
-      PickUp = 1, TakeObject = PickUp,
-      Transformation = 2, ObjectTransformation = Transformation,
-      RunAction = 3, Action = RunAction,
+      Move = 0,
+      PickUp = 1,
+      Transformation = 2,
+      RunAction = 3,
       Teleport = 4,
-      Section = 5, DoSection = Section,
+      Section = 5,
       Navigation = 6,
-      Manipulator = 7, WorkWithManipulators = Manipulator,
+      Manipulator = 7,
       ShowHide = 8,
-      Measuring = 9, MeasureDistance = Measuring, MeasureTool = Measuring,
+      Measuring = 9,
       Annotation = 10,
       Undo = 11, Redo = 12, OrbitRight = 13, Zoom = 14, HoriSlide = 15,
 

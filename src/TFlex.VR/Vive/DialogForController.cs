@@ -50,7 +50,7 @@ partial class DialogForController
       pickUpTimeLabel = Add(new Label(), Strings.GetString("VRDialog_PickUpTime"));
       pickUpTime = Add(new NumericUpDown(), "");
 
-      sectionSeparator = Add(new Label(), Module1.GetStringForCommand(Command.DoSection));
+      sectionSeparator = Add(new Label(), Module1.GetStringForCommand(Command.Section));
       sectionPlaneCountLabel = Add(new Label(), Strings.GetString("VRDialog_SectionPlaneCount"));
       sectionPlaneCountBox = Add(new NumericUpDown(), "");
 

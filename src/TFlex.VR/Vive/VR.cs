@@ -359,10 +359,10 @@ partial class DialogForController : System.IDisposable
       case Command.PickUp:
          pickUpTime.Enabled = enable;
          break;
-      case Command.MeasureTool:
+      case Command.Measuring:
          sectionPlaneCountBox.Enabled = enable;
          break;
-      case Command.VerticalMove:
+      case Command.Move:
          verticalMove.Enabled = enable;
          moveSpeed.Enabled = enable;
          break;
