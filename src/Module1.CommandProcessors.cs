@@ -48,8 +48,7 @@ internal unsafe partial class Module1
 	internal static TransformMath.Matrix3* MultiplyMatrix3(TransformMath.Matrix3* a, TransformMath.Matrix3* m1, TransformMath.Matrix3* m2)
 	{
 		iep(a, m1, m2);
-		TransformMath.Matrix3* b = a;
-		return b;
+		return a;
 	}
 	internal static TransformMath.Matrix4* SetIdentityMatrix4(TransformMath.Matrix4* a)
 	{
@@ -59,8 +58,7 @@ internal unsafe partial class Module1
 	internal static TransformMath.Matrix4* MultiplyMatrix4(TransformMath.Matrix4* a, TransformMath.Matrix4* m1, TransformMath.Matrix4* m2)
 	{
 		iev(a, m1, m2);
-		TransformMath.Matrix4* b = a;
-		return b;
+		return a;
 	}
 	internal static void ReleaseRefCountBase(NativeStandardTypes._Ref_count_base* a)
 	{
@@ -70,30 +68,26 @@ internal unsafe partial class Module1
 		uint* b;
 		if (*_Right < *_Left) b = _Right;
 		else b = _Left;
-		uint* a = b;
-		return a;
+		return b;
 	}
 	internal static NativeStandardTypes.ios_base* SetIosSpaceFlags(NativeStandardTypes.ios_base* _Iosbase)
 	{
 		oct(_Iosbase, 8192, 12288);
-		NativeStandardTypes.ios_base* a = _Iosbase;
-		return a;
+		return _Iosbase;
 	}
 	internal static ulong* SelectGreaterU64(ulong* _Left, ulong* _Right)
 	{
 		ulong* b;
 		if (*((ulong*)_Left) < *((ulong*)_Right)) b = _Right;
 		else b = _Left;
-		ulong* a = b;
-		return a;
+		return b;
 	}
 	internal static bool IsCommandSet(Vive.CommandBitSet* a, Vive.Command c)
 	{
 		bool b;
 		if ((int)(c) >= 0) b = (((*((ulong*)a) & (1ul << (int)(c)))) != 0);
 		else b = false;
-		var d = b;
-		return d;
+		return b;
 	}
 	internal static void SetCommandBit(Vive.CommandBitSet* a, Vive.Command c, bool on)
 	{
@@ -116,24 +110,21 @@ internal unsafe partial class Module1
 	}
 	internal static bool IsCommandPending(Vive.ICommandProcessor* a)
 	{
-		bool b = false;
-		return b;
+		return false;
 	}
 	internal static void ProcessControllerCommand(Vive.ICommandProcessor* a, Vive.IViveSystemData* viveSystemData, int controllerIndex, TransformMath.Matrix4* controllerM, Vive.VRAdvancedScene* scene, int* options)
 	{
 	}
 	internal static Vive.ISelector* GetSelector(Vive.ICommandProcessor* a)
 	{
-		Vive.ISelector* b = null;
-		return b;
+		return null;
 	}
 	internal static void SetCommandMode(Vive.ICommandProcessor* a, int mode)
 	{
 	}
 	internal static int GetCommandPriority(Vive.ICommandProcessor* a)
 	{
-		int b = 0;
-		return b;
+		return 0;
 	}
 	internal static void OnCommandStart(Vive.ICommandProcessor* a)
 	{
@@ -175,16 +166,14 @@ internal unsafe partial class Module1
 	}
 	internal static bool IsWeakAlive(Life.WeakReference* a)
 	{
-		bool b = false;
-		return b;
+		return false;
 	}
 	internal static void ReleaseWeakReference(Life.WeakReference* a)
 	{
 	}
 	internal static CTFCom_Is3D* CreateIs3DFlag()
 	{
-		CTFCom_Is3D* a = oqe();
-		return a;
+		return oqe();
 	}
 	internal static void ResetEr(NativeStandardTypes.Opaque64BlockA* a)
 	{
@@ -222,13 +211,11 @@ internal unsafe partial class Module1
 			else a = num;
 		}
 		else a = num1;
-		int c = a;
-		return c;
+		return a;
 	}
 	internal static bool HasSelectorFlag(Vive.Selector* a, int st)
 	{
-		bool b = ((st & 1) != 0);
-		return b;
+		return ((st & 1) != 0);
 	}
 	internal static void OnSelectorHit(Vive.Selector* a, Vive.IManipulator* manip, double distance, TransformMath.Vector3* hitPoint)
 	{
@@ -239,23 +226,19 @@ internal unsafe partial class Module1
 	}
 	internal static bool TryAbortCommand(Vive.BaseCommandProcessor* a, int controllerIndex, bool abort)
 	{
-		bool b = false;
-		return b;
+		return false;
 	}
 	internal static bool CanMoveCommand(Vive.MoveCommandProcessor* a, int controllerIndex, Vive.IViveSystemData* systemData)
 	{
-		bool b = false;
-		return b;
+		return false;
 	}
 	internal static int GetMoveCommandPriority(Vive.MoveCommandProcessor* a)
 	{
-		int b = 1;
-		return b;
+		return 1;
 	}
 	internal static bool IsMoveCommandActive(Vive.MoveCommandProcessor* a)
 	{
-		bool b = false;
-		return b;
+		return false;
 	}
 	internal static void ResetFb(NativeStandardTypes.Opaque64BlockF* a)
 	{
@@ -263,28 +246,23 @@ internal unsafe partial class Module1
 	}
 	internal static int GetPickUpCommandPriority(Vive.PickUpCommandProcessor* a)
 	{
-		int b = 7;
-		return b;
+		return 7;
 	}
 	internal static bool IsPickUpCommandActive(Vive.PickUpCommandProcessor* a)
 	{
-		bool b = false;
-		return b;
+		return false;
 	}
 	internal static bool CanMeasureOnButton(Vive.MeasureCommandProcessor* a, vr.EVRButtonId button, int controllerIndex, Vive.IViveSystemData* viveSystemData)
 	{
-		bool b = false;
-		return b;
+		return false;
 	}
 	internal static int GetMeasureCommandPriority(Vive.MeasureCommandProcessor* a)
 	{
-		int b = 6;
-		return b;
+		return 6;
 	}
 	internal static bool IsMeasureCommandActive(Vive.MeasureCommandProcessor* a)
 	{
-		bool b = false;
-		return b;
+		return false;
 	}
 	internal static void ResetFh(NativeHandle8H* a)
 	{
@@ -305,8 +283,7 @@ internal unsafe partial class Module1
 	internal static NativeHandle8H* AssignFh(NativeHandle8H* a, NativeHandle8H* A_0)
 	{
 		jdd((NativeHandle8C*)a, (NativeHandle8C*)A_0);
-		NativeHandle8H* b = a;
-		return b;
+		return a;
 	}
 	internal static NativeHandle8I* AssignEi(NativeHandle8I* a, NativeHandle8I* A_0)
 	{
@@ -323,23 +300,19 @@ internal unsafe partial class Module1
 	}
 	internal static bool IsAnnotationCommandActive(Vive.AnnotationCommandProcessor* a)
 	{
-		bool b = false;
-		return b;
+		return false;
 	}
 	internal static int GetTransformPriority(Vive.TransformationCommandProcessor* a)
 	{
-		int b = 7;
-		return b;
+		return 7;
 	}
 	internal static bool CanTransform(Vive.TransformationCommandProcessor* a)
 	{
-		bool b = true;
-		return b;
+		return true;
 	}
 	internal static bool HasTransformFlags(Vive.TransformationCommandProcessor* a, int st)
 	{
-		bool b = ((st & 3) != 0);
-		return b;
+		return ((st & 3) != 0);
 	}
 	internal static void ResetGc(NativeRef* a)
 	{
@@ -355,146 +328,118 @@ internal unsafe partial class Module1
 	}
 	internal static bool CanTeleportOnButton(Vive.TeleportCommandProcessor* a, vr.EVRButtonId button, int controllerIndex, Vive.IViveSystemData* viveSystemData)
 	{
-		bool b = false;
-		return b;
+		return false;
 	}
 	internal static int GetTeleportPriority(Vive.TeleportCommandProcessor* a)
 	{
-		int b = 6;
-		return b;
+		return 6;
 	}
 	internal static bool IsTeleportActive(Vive.TeleportCommandProcessor* a)
 	{
-		bool b = false;
-		return b;
+		return false;
 	}
 	internal static bool CanNavigateOnButton(Vive.NavigationCommandProcessor* a, vr.EVRButtonId button, int controllerIndex, Vive.IViveSystemData* viveSystemData)
 	{
-		bool b = false;
-		return b;
+		return false;
 	}
 	internal static int GetNavigationPriority(Vive.NavigationCommandProcessor* a)
 	{
-		int b = 6;
-		return b;
+		return 6;
 	}
 	internal static bool IsNavigationActive(Vive.NavigationCommandProcessor* a)
 	{
-		bool b = false;
-		return b;
+		return false;
 	}
 	internal static bool CanManipulateOnButton(Vive.ManipulatorCommandProcessor* a, vr.EVRButtonId button, int controllerIndex, Vive.IViveSystemData* viveSystemData)
 	{
-		bool b = false;
-		return b;
+		return false;
 	}
 	internal static int GetManipulatorPriority(Vive.ManipulatorCommandProcessor* a)
 	{
-		int b = 6;
-		return b;
+		return 6;
 	}
 	internal static bool IsManipulatorActive(Vive.ManipulatorCommandProcessor* a)
 	{
-		bool b = false;
-		return b;
+		return false;
 	}
 	internal static bool HasManipulatorFlags(Vive.ManipulatorCommandProcessor* a, int st)
 	{
-		bool b = ((st & 3) != 0);
-		return b;
+		return ((st & 3) != 0);
 	}
 	internal static bool IsSectionEnabled(Vive.VRSection* a)
 	{
-		bool b = true;
-		return b;
+		return true;
 	}
 	internal static TFlex.Scene.ISection.BindMaterial GetSectionBindMaterial(Vive.VRSection* a)
 	{
-		TFlex.Scene.ISection.BindMaterial b = default(TFlex.Scene.ISection.BindMaterial);
-		return b;
+		return default(TFlex.Scene.ISection.BindMaterial);
 	}
 	internal static bool CanSectionOnButton(Vive.SectionCommandProcessor* a, vr.EVRButtonId button, int controllerIndex, Vive.IViveSystemData* viveSystemData)
 	{
-		bool b = false;
-		return b;
+		return false;
 	}
 	internal static int GetSectionPriority(Vive.SectionCommandProcessor* a)
 	{
-		int b = 2;
-		return b;
+		return 2;
 	}
 	internal static bool IsSectionActive(Vive.SectionCommandProcessor* a)
 	{
-		bool b = false;
-		return b;
+		return false;
 	}
 	internal static bool CanShowHideCommand(Vive.ShowHideCommandProcessor* a, int controllerIndex, Vive.IViveSystemData* systemData)
 	{
-		bool b = false;
-		return b;
+		return false;
 	}
 	internal static int GetShowHidePriority(Vive.ShowHideCommandProcessor* a)
 	{
-		int b = 5;
-		return b;
+		return 5;
 	}
 	internal static uint GetControllerFlags(Vive.BaseControllerProcessor* a)
 	{
-		uint b = 1u;
-		return b;
+		return 1u;
 	}
 	internal static bool OnControllerButton(Vive.BaseControllerProcessor* a, int controllerIndex, vr.EVRButtonId button, Vive.IViveSystemData* viveSystemData)
 	{
-		bool b = false;
-		return b;
+		return false;
 	}
 	internal static bool OnControllerFinished(Vive.BaseControllerProcessor* a, int controllerIndex, bool finished)
 	{
-		bool b = false;
-		return b;
+		return false;
 	}
 	internal static bool OnControllerButtonPress(Vive.BaseControllerProcessor* a, int controllerIndex, vr.EVRButtonId button)
 	{
-		bool b = false;
-		return b;
+		return false;
 	}
 	internal static Vive.ICommandProcessor* GetActiveCommandProcessor(Vive.BaseControllerProcessor* a)
 	{
-		Vive.ICommandProcessor* b = null;
-		return b;
+		return null;
 	}
 	internal static int GetControllerPriority(Vive.BaseControllerProcessor* a)
 	{
-		int b = 1;
-		return b;
+		return 1;
 	}
 	internal static bool IsControllerEnabled(Vive.BaseControllerProcessor* a)
 	{
-		bool b = true;
-		return b;
+		return true;
 	}
 	internal static bool IsButtonAllowed(Vive.BaseControllerProcessor* a, vr.EVRButtonId button)
 	{
-		bool b = true;
-		return b;
+		return true;
 	}
 	internal static bool IsControllerBusy(Vive.BaseControllerProcessor* a)
 	{
-		bool b = false;
-		return b;
+		return false;
 	}
 	internal static bool IsVisualElementHovered(Vive.BaseControllerProcessor* a, Vive.IVisualElement* manip)
 	{
-		bool b = false;
-		return b;
+		return false;
 	}
 	internal static void ShowMenuPage(Vive.BaseControllerProcessor* a, Vive.MenuPage* menuPage)
 	{
 	}
 	internal static bool IsMenuOpen(Vive.BaseControllerProcessor* a)
 	{
-		bool b = false;
-		return b;
+		return false;
 	}
 	internal static void OnMenuClosed(Vive.BaseControllerProcessor* a)
 	{
@@ -507,18 +452,15 @@ internal unsafe partial class Module1
 	}
 	internal static bool IsCommandListEntry(Vive.CommandControllerProcessor* a, Vive.Command c, int listId)
 	{
-		bool b = (c == Vive.Command.Undo || c == Vive.Command.Redo || c == Vive.Command.OrbitRight);
-		return b;
+		return (c == Vive.Command.Undo || c == Vive.Command.Redo || c == Vive.Command.OrbitRight);
 	}
 	internal static int GetCommandControllerPriority(Vive.CommandControllerProcessor* a)
 	{
-		int b = 5;
-		return b;
+		return 5;
 	}
 	internal static bool IsNavigationCommand(Vive.NavigationControllerProcessor* a, Vive.Command c)
 	{
-		bool b = (c >= Vive.Command.Undo && c <= Vive.Command.HoriSlide && c != Vive.Command.Zoom);
-		return b;
+		return (c >= Vive.Command.Undo && c <= Vive.Command.HoriSlide && c != Vive.Command.Zoom);
 	}
 	internal static bool IsNavigationCommandInList(Vive.NavigationControllerProcessor* a, Vive.Command c, int listId)
 	{
@@ -529,13 +471,11 @@ internal unsafe partial class Module1
 	}
 	internal static bool CanNavigateNow(Vive.NavigationControllerProcessor* a)
 	{
-		bool b = true;
-		return b;
+		return true;
 	}
 	internal static bool TryGetSelectedObject(Vive.Controller* a, SelScnObj* obj, int controllerIndex, bool retrunObject)
 	{
-		bool b = ixn(a, obj, controllerIndex, retrunObject, uint.MaxValue);
-		return b;
+		return ixn(a, obj, controllerIndex, retrunObject, uint.MaxValue);
 	}
 	internal static void ClearControllerSelection(Vive.Controller* a)
 	{
@@ -544,26 +484,22 @@ internal unsafe partial class Module1
 	}
 	internal static double SqrtOfUInt64(ulong _Left)
 	{
-		double a = Math.Sqrt(_Left);
-		return a;
+		return Math.Sqrt(_Left);
 	}
 	internal static double* SelectLesserDoublePtr(double* _Left, double* _Right)
 	{
 		double* b;
 		if (*_Right < *_Left) b = _Right;
 		else b = _Left;
-		double* a = b;
-		return a;
+		return b;
 	}
 	internal static double* IdentityDoublePtr(double* _Arg)
 	{
-		double* a = _Arg;
-		return a;
+		return _Arg;
 	}
 	internal static int* IdentityIntPtr(int* _Arg)
 	{
-		int* a = _Arg;
-		return a;
+		return _Arg;
 	}
 	internal static NativeStandardTypes.hf* MoveAssignHf(NativeStandardTypes.hf* a, NativeStandardTypes.hf* _Right)
 	{
@@ -612,23 +548,19 @@ internal unsafe partial class Module1
 	}
 	internal static uint* IdentityUIntPtr(uint* _Arg)
 	{
-		uint* a = _Arg;
-		return a;
+		return _Arg;
 	}
 	internal static Vive.IMenuTool* IdentityMenuToolPtr(Vive.IMenuTool* _Arg)
 	{
-		Vive.IMenuTool* a = _Arg;
-		return a;
+		return _Arg;
 	}
 	internal static NativeStandardTypes.StdNarrowString* IdentityCpPtr(NativeStandardTypes.StdNarrowString* _Arg)
 	{
-		NativeStandardTypes.StdNarrowString* a = _Arg;
-		return a;
+		return _Arg;
 	}
 	internal static Vive.texUVBox* IdentityTexUvBoxPtr(Vive.texUVBox* _Arg)
 	{
-		Vive.texUVBox* a = _Arg;
-		return a;
+		return _Arg;
 	}
 	internal static NativeStandardTypes.fx* ConstructFx(NativeStandardTypes.fx* a, f.ic* _Func, Vive.AnnotationCommandProcessor** b, NativeStandardTypes.ht* c)
 	{
@@ -638,8 +570,7 @@ internal unsafe partial class Module1
 	}
 	internal static bool* IdentityBoolPtr(bool* _Arg)
 	{
-		bool* a = _Arg;
-		return a;
+		return _Arg;
 	}
 	internal static NativeStandardTypes.el* ConstructEl(NativeStandardTypes.el* a)
 	{
@@ -655,13 +586,11 @@ internal unsafe partial class Module1
 	}
 	internal static Vive.IValueManipulator** IdentityValueManipulatorPtrPtr(Vive.IValueManipulator** _Arg)
 	{
-		Vive.IValueManipulator** a = _Arg;
-		return a;
+		return _Arg;
 	}
 	internal static double* ForwardDoublePtr(double* _Arg)
 	{
-		double* a = _Arg;
-		return a;
+		return _Arg;
 	}
 	internal static NativeStandardTypes.ga* ConstructGa(NativeStandardTypes.ga* a, f.il* _Func, Vive.TransformationCommandProcessor** b, NativeStandardTypes.ht* c, NativeStandardTypes.hu* d)
 	{
@@ -683,13 +612,11 @@ internal unsafe partial class Module1
 	}
 	internal static Vive.BaseCommandProcessor** IdentityBaseCommandProcessorPtrPtr(Vive.BaseCommandProcessor** _Arg)
 	{
-		Vive.BaseCommandProcessor** a = _Arg;
-		return a;
+		return _Arg;
 	}
 	internal static bool EqualsCpString(NativeStandardTypes.StdNarrowString* _Left, sbyte* _Right)
 	{
-		bool a = jkw(_Left, _Right);
-		return a;
+		return jkw(_Left, _Right);
 	}
 	internal static NativeStandardTypes.gr* ConstructGr(NativeStandardTypes.gr* a, f.ji* _Func, Vive.NavigationControllerProcessor** b)
 	{
@@ -711,7 +638,6 @@ internal unsafe partial class Module1
 			if (command == Vive.Command.Undo || command == Vive.Command.Redo || command == Vive.Command.OrbitRight)
 				(*((ulong*)a)) |= (1ul << (int)command);
 		}
-		Vive.CommandBitSet* b = a;
-		return b;
+		return a;
 	}
 }

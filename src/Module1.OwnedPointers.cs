@@ -7,32 +7,26 @@ internal partial class Module1 {
                 *(long*)self = *(long*)self | 1L << index;
             }
         }
-        Vive.CommandBitSet* result = self;
-        return result;
+        return self;
     }
     internal static unsafe TFlex.df* StoreMarkStyleFlag(TFlex.df* self, MarkStyleFlag flag) {
         *(int*)self = (int)flag;
         return self;
     }
     internal static unsafe Vive.Command GetShowHideCommand(Vive.gp* self) {
-        Vive.Command result = Vive.Command.ShowHide;
-        return result;
+        return Vive.Command.ShowHide;
     }
     internal static unsafe Vive.Command GetSectionCommand(Vive.go* self) {
-        Vive.Command result = Vive.Command.Section;
-        return result;
+        return Vive.Command.Section;
     }
     internal static unsafe Vive.Command GetManipulatorCommand(Vive.gk* self) {
-        Vive.Command result = Vive.Command.Manipulator;
-        return result;
+        return Vive.Command.Manipulator;
     }
     internal static unsafe Vive.Command GetNavigationCommand(Vive.gj* self) {
-        Vive.Command result = Vive.Command.Navigation;
-        return result;
+        return Vive.Command.Navigation;
     }
     internal static unsafe Vive.Command GetTeleportCommand(Vive.gi* self) {
-        Vive.Command result = Vive.Command.Teleport;
-        return result;
+        return Vive.Command.Teleport;
     }
     internal static unsafe void ReplaceSolverAndRelease(NativeStandardTypes.ih* self, Vive.ViveMateSolver* _Ptr) {
         Vive.ViveMateSolver* solver, old;
@@ -64,8 +58,7 @@ internal partial class Module1 {
         }
     }
     internal static unsafe Vive.Command GetTransformationCommand(Vive.gd* self) {
-        Vive.Command result = Vive.Command.Transformation;
-        return result;
+        return Vive.Command.Transformation;
     }
     internal static unsafe void ReplaceIconContainerAndRelease(NativeStandardTypes.ib* self, Vive.AnnotationIconContainer* _Ptr) {
         Vive.AnnotationIconContainer* container, old;
@@ -97,8 +90,7 @@ internal partial class Module1 {
         }
     }
     internal static unsafe Vive.Command GetAnnotationCommand(Vive.fy* self) {
-        Vive.Command result = Vive.Command.Annotation;
-        return result;
+        return Vive.Command.Annotation;
     }
     internal static unsafe void ForwardKbCleanup(NativeStandardTypes.kb* self) {
         jjm(self);
@@ -107,8 +99,7 @@ internal partial class Module1 {
         jjn(self);
     }
     internal static unsafe Vive.CommandTool* GetCommandToolPointer(NativeStandardTypes.ho* self) {
-        Vive.CommandTool* result = *(Vive.CommandTool**)self;
-        return result;
+        return *(Vive.CommandTool**)self;
     }
     internal static unsafe void ForwardKgCleanup(NativeStandardTypes.kg* self) {
         jjq(self);
@@ -128,16 +119,13 @@ internal partial class Module1 {
         return self;
     }
     internal static unsafe Vive.Command GetMeasuringCommand(Vive.fk* self) {
-        Vive.Command result = Vive.Command.Measuring;
-        return result;
+        return Vive.Command.Measuring;
     }
     internal static unsafe Vive.Command GetPickUpCommand(Vive.fc* self) {
-        Vive.Command result = Vive.Command.PickUp;
-        return result;
+        return Vive.Command.PickUp;
     }
     internal static unsafe Vive.Command GetMoveCommand(Vive.fa* self) {
-        Vive.Command result = Vive.Command.Move;
-        return result;
+        return Vive.Command.Move;
     }
     internal static unsafe void ForwardKoCleanup(NativeStandardTypes.ko* self) {
         jju(self);
@@ -268,8 +256,7 @@ internal partial class Module1 {
         jkr(self);
     }
     internal static unsafe NativeStandardTypes.StdWideString* ConstructFromChars(NativeStandardTypes.StdWideString* self, char* _Ptr) {
-        NativeStandardTypes.StdWideString* result = jfh(self, _Ptr, ofe(jlf(_Ptr)));
-        return result;
+        return jfh(self, _Ptr, ofe(jlf(_Ptr)));
     }
     internal static unsafe void NoOpLo(NativeStandardTypes.NativeBlock45Size32* self) {
     }
@@ -297,160 +284,121 @@ internal partial class Module1 {
         return result;
     }
     internal static unsafe NativeStandardTypes.StdPointerHr* ReturnHrPointer(NativeStandardTypes.StdPointerHr* _Arg) {
-        NativeStandardTypes.StdPointerHr* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe int* ReturnIntPointer(int* _Arg) {
-        int* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe NativeStandardTypes.mi* ReturnMiPointer(NativeStandardTypes.mi* _Arg) {
-        NativeStandardTypes.mi* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe int** ReturnIntPointerPointer(int** _Arg) {
-        int** result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe TransformMath.SSE.Vector3d* ReturnVector3dPointerA(TransformMath.SSE.Vector3d* _Arg) {
-        TransformMath.SSE.Vector3d* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe TransformMath.SSE.Vector3d* ReturnVector3dPointerB(TransformMath.SSE.Vector3d* _Arg) {
-        TransformMath.SSE.Vector3d* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe ATL.NativeBlock* ReturnEhPointer(ATL.NativeBlock* _Arg) {
-        ATL.NativeBlock* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe TransformMath.Vector3* ReturnVector3Pointer(TransformMath.Vector3* _Arg) {
-        TransformMath.Vector3* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe NativeStandardTypes.Opaque16BlockAS* ReturnFjPointer(NativeStandardTypes.Opaque16BlockAS* _Arg) {
-        NativeStandardTypes.Opaque16BlockAS* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe NativeStandardTypes.hm* ReturnHmPointer(NativeStandardTypes.hm* _Arg) {
-        NativeStandardTypes.hm* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe f.hp* ReturnHpPointer(f.hp* _Arg) {
-        f.hp* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe Vive.AnnotationIconContainer** ReturnIconContainerPointerPointer(Vive.AnnotationIconContainer** _Arg) {
-        Vive.AnnotationIconContainer** result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe NativeStandardTypes.fr* ReturnFrPointer(NativeStandardTypes.fr* _Arg) {
-        NativeStandardTypes.fr* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe f.hs* ReturnHsPointer(f.hs* _Arg) {
-        f.hs* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe NativeStandardTypes.ht* ReturnHtPointer(NativeStandardTypes.ht* _Arg) {
-        NativeStandardTypes.ht* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe NativeStandardTypes.hu* ReturnHuPointer(NativeStandardTypes.hu* _Arg) {
-        NativeStandardTypes.hu* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe f.hv* ReturnHvPointer(f.hv* _Arg) {
-        f.hv* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe NativeStandardTypes.hw* ReturnHwPointer(NativeStandardTypes.hw* _Arg) {
-        NativeStandardTypes.hw* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe f.ic* ReturnIcPointer(f.ic* _Arg) {
-        f.ic* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe Vive.AnnotationCommandProcessor** ReturnAnnotationProcessorPointer(Vive.AnnotationCommandProcessor** _Arg) {
-        Vive.AnnotationCommandProcessor** result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe f.ii* ReturnIiPointer(f.ii* _Arg) {
-        f.ii* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe Vive.TransformationCommandProcessor** ReturnTransformProcessorPointer(Vive.TransformationCommandProcessor** _Arg) {
-        Vive.TransformationCommandProcessor** result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe f.il* ReturnIlPointer(f.il* _Arg) {
-        f.il* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe f.im* ReturnImPointer(f.im* _Arg) {
-        f.im* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe TransformMath.Plane* ReturnPlanePointer(TransformMath.Plane* _Arg) {
-        TransformMath.Plane* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe NativeStandardTypes.Opaque20BlockD* ReturnIpPointer(NativeStandardTypes.Opaque20BlockD* _Arg) {
-        NativeStandardTypes.Opaque20BlockD* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe f.iv* ReturnIvPointer(f.iv* _Arg) {
-        f.iv* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe Vive.BaseActivationControllerProcessor** ReturnActivationProcessorPointer(Vive.BaseActivationControllerProcessor** _Arg) {
-        Vive.BaseActivationControllerProcessor** result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe f.ji* ReturnJiPointer(f.ji* _Arg) {
-        f.ji* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe Vive.NavigationControllerProcessor** ReturnNavigationProcessorPointer(Vive.NavigationControllerProcessor** _Arg) {
-        Vive.NavigationControllerProcessor** result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe f.jk* ReturnJkPointer(f.jk* _Arg) {
-        f.jk* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe f.jl* ReturnJlPointer(f.jl* _Arg) {
-        f.jl* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe NativeStandardTypes.nh* ReturnNhPointer(NativeStandardTypes.nh* _Arg) {
-        NativeStandardTypes.nh* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe Vive.Transform* ReturnTransformPointer(Vive.Transform* _Arg) {
-        Vive.Transform* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe TransformMath.Matrix4* ReturnMatrix4Pointer(TransformMath.Matrix4* _Arg) {
-        TransformMath.Matrix4* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe boost.ks* ReturnKsPointer(boost.ks* _Arg) {
-        boost.ks* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe NativeStandardTypes.fq* ReturnFqPointer(NativeStandardTypes.fq* _Arg) {
-        NativeStandardTypes.fq* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe NativeStandardTypes.hc* ReturnHcPointer(NativeStandardTypes.hc* _Arg) {
-        NativeStandardTypes.hc* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe NativeStandardTypes.gy* ReturnGyPointer(NativeStandardTypes.gy* _Arg) {
-        NativeStandardTypes.gy* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe NativeStandardTypes.NativeBlock02Size16* ConstructGtWithNavigation(NativeStandardTypes.NativeBlock02Size16* self, f.jl* _Func, Vive.NavigationControllerProcessor** processor) {
         f.jl* func;
@@ -521,110 +469,85 @@ internal partial class Module1 {
         return self;
     }
     internal static unsafe NativeStandardTypes.dm* ReturnDmPointer(NativeStandardTypes.dm* _Arg) {
-        NativeStandardTypes.dm* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe SelScnObj** ReturnSelScnObjPointerPointer(SelScnObj** _Arg) {
-        SelScnObj** result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe Vive.Block** ReturnBlockPointerPointer(Vive.Block** _Arg) {
-        Vive.Block** result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe Vive.Block** ReturnBlockPointerPointerB(Vive.Block** _Arg) {
-        Vive.Block** result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe char** ReturnCharPointerPointer(char** _Arg) {
-        char** result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe NativeStandardTypes.hc* ReturnHcPointerB(NativeStandardTypes.hc* _Arg) {
-        NativeStandardTypes.hc* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe NativeStandardTypes.hd* ReturnHdPointer(NativeStandardTypes.hd* _Arg) {
-        NativeStandardTypes.hd* result = _Arg;
-        return result;
+        return _Arg;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool AlwaysTrueFd(Vive.ac.__l7.fd* _Arg) {
-        bool result = true;
-        return result;
+        return true;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool AlwaysTrueFe(Vive.ac.__l7.fe* _Arg) {
-        bool result = true;
-        return result;
+        return true;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool AlwaysTrueFf(Vive.ac.__l7.ff* _Arg) {
-        bool result = true;
-        return result;
+        return true;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool AlwaysTrueFs(NativeStandardTypes.fs* _Arg) {
-        bool result = true;
-        return result;
+        return true;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool AlwaysTrueFt(NativeStandardTypes.ft* _Arg) {
-        bool result = true;
-        return result;
+        return true;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool AlwaysTrueFx(NativeStandardTypes.fx* _Arg) {
-        bool result = true;
-        return result;
+        return true;
     }
     internal static unsafe Vive.SelObjTransformWrapper** ReturnTransformWrapperPointerPointer(Vive.SelObjTransformWrapper** _Arg) {
-        Vive.SelObjTransformWrapper** result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe Vive.SelObjTransformWrapper** ReturnTransformWrapperPointerPointerB(Vive.SelObjTransformWrapper** _Arg) {
-        Vive.SelObjTransformWrapper** result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe TransformMath.Matrix4* ReturnMatrix4PointerB(TransformMath.Matrix4* _Arg) {
-        TransformMath.Matrix4* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe boost.ks* ReturnKsPointerB(boost.ks* _Arg) {
-        boost.ks* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe NativeStandardTypes.hd* ReturnHdPointerB(NativeStandardTypes.hd* _Arg) {
-        NativeStandardTypes.hd* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe TransformMath.MathDx* ReturnDxPointer(TransformMath.MathDx* _Arg) {
-        TransformMath.MathDx* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe NativeStandardTypes.hc* ReturnHcPointerC(NativeStandardTypes.hc* _Arg) {
-        NativeStandardTypes.hc* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe NativeStandardTypes.gy* ReturnGyPointerB(NativeStandardTypes.gy* _Arg) {
-        NativeStandardTypes.gy* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe NativeStandardTypes.kj* ReturnKjPointer(NativeStandardTypes.kj* _Val) {
-        NativeStandardTypes.kj* result = _Val;
-        return result;
+        return _Val;
     }
     internal static unsafe NativeStandardTypes.Opaque20BlockC* ReturnGnPointer(NativeStandardTypes.Opaque20BlockC* _Val) {
-        NativeStandardTypes.Opaque20BlockC* result = _Val;
-        return result;
+        return _Val;
     }
     internal static unsafe char* ReturnCharPointer(char* _Val) {
-        char* result = _Val;
-        return result;
+        return _Val;
     }
     internal static unsafe NativeStandardTypes.lm* ReturnLmPointer(NativeStandardTypes.lm* _Val) {
-        NativeStandardTypes.lm* result = _Val;
-        return result;
+        return _Val;
     }
     internal static unsafe void ReleasePqIfRequested(NativeStandardTypes.pq* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Dealloc) {
         if (_Dealloc) {
@@ -670,8 +593,7 @@ internal partial class Module1 {
         if ((_Mode & 4) != 0) {
             flags = flags | 16;
         }
-        int result = flags;
-        return result;
+        return flags;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IsLeftLessThanRight(NativeStandardTypes.oi* self, int* _Left, int* _Right) {
@@ -681,116 +603,91 @@ internal partial class Module1 {
         } else {
             less = 0;
         }
-        bool result = less != 0;
-        return result;
+        return less != 0;
     }
     internal static unsafe void ForwardRaCleanup(NativeStandardTypes.ra* self) {
         omo((NativeStandardTypes.qi*)self);
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool AlwaysTrueFp(NativeStandardTypes.fp* _Arg) {
-        bool result = true;
-        return result;
+        return true;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool AlwaysTrueFz(NativeStandardTypes.NativeBlock05Size32* _Arg) {
-        bool result = true;
-        return result;
+        return true;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool AlwaysTrueGa(NativeStandardTypes.ga* _Arg) {
-        bool result = true;
-        return result;
+        return true;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool AlwaysTrueGb(NativeStandardTypes.NativeBlock04Size32* _Arg) {
-        bool result = true;
-        return result;
+        return true;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool AlwaysTrueGq(NativeStandardTypes.NativeBlock01Size24* _Arg) {
-        bool result = true;
-        return result;
+        return true;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool AlwaysTrueGr(NativeStandardTypes.gr* _Arg) {
-        bool result = true;
-        return result;
+        return true;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool AlwaysTrueGs(NativeStandardTypes.NativeBlock03Size16* _Arg) {
-        bool result = true;
-        return result;
+        return true;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool AlwaysTrueGt(NativeStandardTypes.NativeBlock02Size16* _Arg) {
-        bool result = true;
-        return result;
+        return true;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool AlwaysTrueGv(Vive.ai.__l21.gv* _Arg) {
-        bool result = true;
-        return result;
+        return true;
     }
     internal static unsafe sbyte** ReturnSbytePointerPointer(sbyte** _Arg) {
-        sbyte** result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe sbyte** ReturnSbytePointerPointerB(sbyte** _Val) {
-        sbyte** result = _Val;
-        return result;
+        return _Val;
     }
     internal static unsafe sbyte** ReturnSbytePointerPointerC(sbyte** _Arg) {
-        sbyte** result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe NativeStandardTypes.lx** ReturnLxPointerPointer(NativeStandardTypes.lx** _Arg) {
-        NativeStandardTypes.lx** result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe char** ReturnCharPointerPointerB(char** _Val) {
-        char** result = _Val;
-        return result;
+        return _Val;
     }
     internal static unsafe char** ReturnCharPointerPointerC(char** _Arg) {
-        char** result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe TransformMath.SSE.Vector3d* ReturnVector3dPointerC(TransformMath.SSE.Vector3d* _Val) {
-        TransformMath.SSE.Vector3d* result = _Val;
-        return result;
+        return _Val;
     }
     internal static unsafe Vive.SelObjTransformWrapper.Data** ReturnDataPointerPointer(Vive.SelObjTransformWrapper.Data** _Arg) {
-        Vive.SelObjTransformWrapper.Data** result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe TransformMath.MathDx* ReturnDxPointerB(TransformMath.MathDx* _Val) {
-        TransformMath.MathDx* result = _Val;
-        return result;
+        return _Val;
     }
     internal static unsafe NativeStandardTypes.oi* ReturnOiPointer(NativeStandardTypes.oi* _Arg) {
-        NativeStandardTypes.oi* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe NativeStandardTypes._Zero_then_variadic_args_t* ReturnZeroVariadicPointer(NativeStandardTypes._Zero_then_variadic_args_t* _Arg) {
-        NativeStandardTypes._Zero_then_variadic_args_t* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe NativeStandardTypes.ot* ReturnOtPointer(NativeStandardTypes.ot* _Arg) {
-        NativeStandardTypes.ot* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe NativeStandardTypes.md** ReturnMdPointerPointer(NativeStandardTypes.md** _Val) {
-        NativeStandardTypes.md** result = _Val;
-        return result;
+        return _Val;
     }
     internal static unsafe NativeStandardTypes.md** ReturnMdPointerPointerB(NativeStandardTypes.md** _Arg) {
-        NativeStandardTypes.md** result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe NativeStandardTypes._One_then_variadic_args_t* ReturnOneVariadicPointer(NativeStandardTypes._One_then_variadic_args_t* _Arg) {
-        NativeStandardTypes._One_then_variadic_args_t* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe NativeStandardTypes.lx* SwapLxPointer(NativeStandardTypes.lx** _Val, void** _New_val) {
         NativeStandardTypes.lx* result;
@@ -800,12 +697,10 @@ internal partial class Module1 {
         return result;
     }
     internal static unsafe NativeStandardTypes.dm* ReturnDmPointerB(NativeStandardTypes.dm* _Val) {
-        NativeStandardTypes.dm* result = _Val;
-        return result;
+        return _Val;
     }
     internal static unsafe NativeStandardTypes.dm* ReturnDmPointerC(NativeStandardTypes.dm* _Arg) {
-        NativeStandardTypes.dm* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe void DestroyIsoAxisTranslateFix(TFlex.GeomFixes.CoordSystemIsoAxisTranslateGeomFix* obj) {
         TFlex.GeomFixes.CoordSystemIsoAxisTranslateGeomFix* fix = obj;
@@ -833,12 +728,10 @@ internal partial class Module1 {
         return result;
     }
     internal static unsafe NativeStandardTypes.ky* ReturnKyPointer(NativeStandardTypes.ky* _Arg) {
-        NativeStandardTypes.ky* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe NativeStandardTypes.ll* ReturnLlPointer(NativeStandardTypes.ll* _Arg) {
-        NativeStandardTypes.ll* result = _Arg;
-        return result;
+        return _Arg;
     }
     internal static unsafe void ReleaseRnIfRequested(NativeStandardTypes.rn* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Dealloc) {
         if (_Dealloc) {

@@ -6,60 +6,51 @@ internal partial class Module1
 internal static unsafe bool
 TestParMatch(NativeStandardTypes.NativeObjectHandle* _Obj, Vive.IVisualElement** _Arg1)
 {
-bool result = par(_Obj, _Arg1);
- return result;
+ return par(_Obj, _Arg1);
 }
 internal static unsafe NativeStandardTypes.NativeObjectHandle*
 PassObjectHandle(NativeStandardTypes.NativeObjectHandle* _Arg)
 {
-NativeStandardTypes.NativeObjectHandle* result = _Arg;
- return result;
+ return _Arg;
 }
 internal static unsafe NativeStandardTypes.NativeValueHandle*
 PassValueHandle(NativeStandardTypes.NativeValueHandle* _Val)
 {
-NativeStandardTypes.NativeValueHandle* result = _Val;
- return result;
+ return _Val;
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
 internal static unsafe bool
 TestValueHandle(NativeStandardTypes.NativeValueHandle* _Obj)
 {
-bool result = paq(_Obj);
- return result;
+ return paq(_Obj);
 }
 internal static unsafe NativeStandardTypes.NativeValueHandle*
 PassValueHandleCopy(NativeStandardTypes.NativeValueHandle* _Arg)
 {
-NativeStandardTypes.NativeValueHandle* result = _Arg;
- return result;
+ return _Arg;
 }
 internal static unsafe NativeSceneHandle*
 PassSceneHandle(NativeSceneHandle* _Val)
 {
-NativeSceneHandle* result = _Val;
- return result;
+ return _Val;
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
 internal static unsafe bool
 TestSceneHandle(NativeSceneHandle* _Obj)
 {
-bool result = pap(_Obj);
- return result;
+ return pap(_Obj);
 }
 internal static unsafe NativeSceneHandle*
 PassSceneHandleCopy(NativeSceneHandle* _Arg)
 {
-NativeSceneHandle* result = _Arg;
- return result;
+ return _Arg;
 }
 internal static unsafe NativeStandardTypes.NativeBlock07Size24*
 PassListHandle(NativeStandardTypes.NativeBlock07Size24* _Val)
 {
-NativeStandardTypes.NativeBlock07Size24* result = _Val;
- return result;
+ return _Val;
 }
 internal static unsafe void
 FillListStrings(NativeStandardTypes.NativeBlock07Size24* _Obj,sbyte** _Arg1,Vive.StringListID* ids,int* count)
@@ -69,14 +60,12 @@ pam(_Obj,_Arg1,ids,count);
 internal static unsafe NativeStandardTypes.NativeBlock07Size24*
 PassListHandleCopy(NativeStandardTypes.NativeBlock07Size24* _Arg)
 {
-NativeStandardTypes.NativeBlock07Size24* result = _Arg;
- return result;
+ return _Arg;
 }
 internal static unsafe NativeStandardTypes.NativeBlock06Size24*
 PassSetHandle(NativeStandardTypes.NativeBlock06Size24* _Val)
 {
-NativeStandardTypes.NativeBlock06Size24* result = _Val;
- return result;
+ return _Val;
 }
 internal static unsafe void
 FillSetIds(NativeStandardTypes.NativeBlock06Size24* _Obj,Vive.StringListID* _Arg1,int* count)
@@ -86,14 +75,12 @@ pal(_Obj,_Arg1,count);
 internal static unsafe NativeStandardTypes.NativeBlock06Size24*
 PassSetHandleCopy(NativeStandardTypes.NativeBlock06Size24* _Arg)
 {
-NativeStandardTypes.NativeBlock06Size24* result = _Arg;
- return result;
+ return _Arg;
 }
 internal static unsafe NativeStandardTypes.NativeBlock08Size16*
 PassQueueHandle(NativeStandardTypes.NativeBlock08Size16* _Val)
 {
-NativeStandardTypes.NativeBlock08Size16* result = _Val;
- return result;
+ return _Val;
 }
 internal static unsafe void
 ClearQueue(NativeStandardTypes.NativeBlock08Size16* _Obj)
@@ -103,117 +90,98 @@ pak(_Obj);
 internal static unsafe NativeStandardTypes.NativeBlock08Size16*
 PassQueueHandleCopy(NativeStandardTypes.NativeBlock08Size16* _Arg)
 {
-NativeStandardTypes.NativeBlock08Size16* result = _Arg;
- return result;
+ return _Arg;
 }
 internal static unsafe NativeStandardTypes.NativeTreeHandle*
 PassTreeHandle(NativeStandardTypes.NativeTreeHandle* _Val)
 {
-NativeStandardTypes.NativeTreeHandle* result = _Val;
- return result;
+ return _Val;
 }
 internal static unsafe NativeStandardTypes.NativeMapHandle**
 PassMapHandlePointer(NativeStandardTypes.NativeMapHandle** _Val)
 {
-NativeStandardTypes.NativeMapHandle** result = _Val;
- return result;
+ return _Val;
 }
 internal static unsafe NativeStandardTypes.NativeStringHandle**
 PassStringHandlePointer(NativeStandardTypes.NativeStringHandle** _Val)
 {
-NativeStandardTypes.NativeStringHandle** result = _Val;
- return result;
+ return _Val;
 }
 internal static unsafe NativeStandardTypes.Opaque16BlockAO**
 PassIteratorHandlePointer(NativeStandardTypes.Opaque16BlockAO** _Arg)
 {
-NativeStandardTypes.Opaque16BlockAO** result = _Arg;
- return result;
+ return _Arg;
 }
 internal static unsafe Vive.IMenuTool***
 PassMenuToolPointer(Vive.IMenuTool*** _Arg)
 {
-Vive.IMenuTool*** result = _Arg;
- return result;
+ return _Arg;
 }
 internal static unsafe NativeStandardTypes.NativeStringHandle**
 PassStringHandlePointerCopy(NativeStandardTypes.NativeStringHandle** _Arg)
 {
-NativeStandardTypes.NativeStringHandle** result = _Arg;
- return result;
+ return _Arg;
 }
 internal static unsafe NativeStandardTypes.NativeMapHandle**
 PassMapHandlePointerCopy(NativeStandardTypes.NativeMapHandle** _Arg)
 {
-NativeStandardTypes.NativeMapHandle** result = _Arg;
- return result;
+ return _Arg;
 }
 internal static unsafe NativeStandardTypes.NativeCursorHandle**
 PassCursorHandlePointer(NativeStandardTypes.NativeCursorHandle** _Arg)
 {
-NativeStandardTypes.NativeCursorHandle** result = _Arg;
- return result;
+ return _Arg;
 }
 internal static unsafe NativeStandardTypes.NativeBufferHandle*
 PassBufferHandle(NativeStandardTypes.NativeBufferHandle* _Arg)
 {
-NativeStandardTypes.NativeBufferHandle* result = _Arg;
- return result;
+ return _Arg;
 }
 internal static unsafe NativeStandardTypes.NativeObjectHandle*
 PassObjectHandleCopy(NativeStandardTypes.NativeObjectHandle* _Arg)
 {
-NativeStandardTypes.NativeObjectHandle* result = _Arg;
- return result;
+ return _Arg;
 }
 internal static unsafe NativeStandardTypes.NativeValueHandle*
 PassValueHandleAlias(NativeStandardTypes.NativeValueHandle* _Arg)
 {
-NativeStandardTypes.NativeValueHandle* result = _Arg;
- return result;
+ return _Arg;
 }
 internal static unsafe NativeSceneHandle*
 PassSceneHandleAlias(NativeSceneHandle* _Arg)
 {
-NativeSceneHandle* result = _Arg;
- return result;
+ return _Arg;
 }
 internal static unsafe NativeStandardTypes.NativeBlock07Size24*
 PassListHandleAlias(NativeStandardTypes.NativeBlock07Size24* _Arg)
 {
-NativeStandardTypes.NativeBlock07Size24* result = _Arg;
- return result;
+ return _Arg;
 }
 internal static unsafe NativeStandardTypes.NativeBlock06Size24*
 PassSetHandleAlias(NativeStandardTypes.NativeBlock06Size24* _Arg)
 {
-NativeStandardTypes.NativeBlock06Size24* result = _Arg;
- return result;
+ return _Arg;
 }
 internal static unsafe NativeStandardTypes.NativeBlock08Size16*
 PassQueueHandleAlias(NativeStandardTypes.NativeBlock08Size16* _Arg)
 {
-NativeStandardTypes.NativeBlock08Size16* result = _Arg;
- return result;
+ return _Arg;
 }
 internal static unsafe NativeStandardTypes.NativeRangeHandle*
 PassRangeHandle(NativeStandardTypes.NativeRangeHandle* _Val)
 {
-NativeStandardTypes.NativeRangeHandle* result = _Val;
- return result;
+ return _Val;
 }
 internal static unsafe NativeStandardTypes.NativeVectorHandle*
 PassVectorHandle(NativeStandardTypes.NativeVectorHandle* _Val)
 {
-NativeStandardTypes.NativeVectorHandle* result = _Val;
- return result;
+ return _Val;
 }
 
 internal static unsafe NativeStandardTypes.NativeFunctionHandle*
 PassFunctionHandle(NativeStandardTypes.NativeFunctionHandle* _Arg)
 {
-NativeStandardTypes.NativeFunctionHandle* result = _Arg;
- return result;
+ return _Arg;
 }
 internal static unsafe Vive.IMenuTool*
 ExchangeMenuTool(Vive.IMenuTool** _Val,void** _New_val)

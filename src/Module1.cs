@@ -59,8 +59,7 @@ internal partial class Module1
 
     internal static unsafe bool ComparePointerLess(NativeStandardTypes.pe* self, SelScnObj** _Left, SelScnObj** _Right)
     {
-        bool result = (ulong)(*(long*)_Left) < (ulong)(*(long*)_Right);
-        return result;
+        return (ulong)(*(long*)_Left) < (ulong)(*(long*)_Right);
     }
 
     internal static unsafe void ForwardToRt(NativeStandardTypes.rw* self)
@@ -75,80 +74,67 @@ internal partial class Module1
 
     internal static unsafe NativeStandardTypes.lx** PassThroughLxPtrPtr(NativeStandardTypes.lx** _Val)
     {
-        NativeStandardTypes.lx** result = _Val;
-        return result;
+        return _Val;
     }
 
     internal static unsafe TransformMath.Vector3* PassThroughVector3Ptr(TransformMath.Vector3* _Val)
     {
-        TransformMath.Vector3* result = _Val;
-        return result;
+        return _Val;
     }
 
     internal static unsafe NativeStandardTypes.Opaque16BlockAS* PassThroughFjPtr(NativeStandardTypes.Opaque16BlockAS* _Val)
     {
-        NativeStandardTypes.Opaque16BlockAS* result = _Val;
-        return result;
+        return _Val;
     }
 
     internal static unsafe NativeStandardTypes.mb** PassThroughMbPtrPtr(NativeStandardTypes.mb** _Arg)
     {
-        NativeStandardTypes.mb** result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe NativeStandardTypes.lz** PassThroughLzPtrPtr(NativeStandardTypes.lz** _Arg)
     {
-        NativeStandardTypes.lz** result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe NativeStandardTypes.kh* PassThroughKhPtr(NativeStandardTypes.kh* _Arg)
     {
-        NativeStandardTypes.kh* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe TransformMath.Matrix4** PassThroughMatrix4PtrPtr(TransformMath.Matrix4** _Arg)
     {
-        TransformMath.Matrix4** result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe TransformMath.Matrix4* PassThroughMatrix4Ptr(TransformMath.Matrix4* _Val)
     {
-        TransformMath.Matrix4* result = _Val;
-        return result;
+        return _Val;
     }
 
     internal static unsafe boost.ks* PassThroughKsPtr(boost.ks* _Val)
     {
-        boost.ks* result = _Val;
-        return result;
+        return _Val;
     }
 
     internal static unsafe TransformMath.Plane* PassThroughPlanePtr(TransformMath.Plane* _Val)
     {
-        TransformMath.Plane* result = _Val;
-        return result;
+        return _Val;
     }
 
     internal static unsafe TransformMath.Plane* PassThroughPlanePtrArg(TransformMath.Plane* _Arg)
     {
-        TransformMath.Plane* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe NativeStandardTypes.md** PassThroughMdPtrPtr(NativeStandardTypes.md** _Arg)
     {
-        NativeStandardTypes.md** result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe Vive.MenuPage** PassThroughMenuPagePtrPtr(Vive.MenuPage** _Arg)
     {
-        Vive.MenuPage** result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe NativeStandardTypes.lz* ExchangeLzPointer(NativeStandardTypes.lz** _Val, void** _New_val)
@@ -190,8 +176,7 @@ internal partial class Module1
             Module1.delete((void*)self, 8uL);
         }
 
-        void* result = (void*)self;
-        return result;
+        return (void*)self;
     }
 
     internal static unsafe void* DestroyPzWithFlag(NativeStandardTypes.Opaque24BlockD* self, uint flags)
@@ -202,44 +187,37 @@ internal partial class Module1
             Module1.delete((void*)self, 24uL);
         }
 
-        void* result = (void*)self;
-        return result;
+        return (void*)self;
     }
 
     internal static unsafe NativeStandardTypes.mb** PassThroughMbPtrPtrB(NativeStandardTypes.mb** _Val)
     {
-        NativeStandardTypes.mb** result = _Val;
-        return result;
+        return _Val;
     }
 
     internal static unsafe NativeStandardTypes.lz** PassThroughLzPtrPtrB(NativeStandardTypes.lz** _Val)
     {
-        NativeStandardTypes.lz** result = _Val;
-        return result;
+        return _Val;
     }
 
     internal static unsafe NativeStandardTypes.kh* PassThroughKhPtrB(NativeStandardTypes.kh* _Arg)
     {
-        NativeStandardTypes.kh* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe TransformMath.Plane* PassThroughPlanePtrB(TransformMath.Plane* _Arg)
     {
-        TransformMath.Plane* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe NativeStandardTypes.lz** PassThroughLzPtrPtrC(NativeStandardTypes.lz** _Arg)
     {
-        NativeStandardTypes.lz** result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe NativeStandardTypes.mb** PassThroughMbPtrPtrC(NativeStandardTypes.mb** _Arg)
     {
-        NativeStandardTypes.mb** result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe NativeStandardTypes.kh* InitKhZeroArgs(NativeStandardTypes.kh* self)
@@ -251,38 +229,32 @@ internal partial class Module1
 
     internal static unsafe NativeStandardTypes.dr* PassThroughDrPtr(NativeStandardTypes.dr* _Arg)
     {
-        NativeStandardTypes.dr* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe NativeStandardTypes.dq* PassThroughDqPtr(NativeStandardTypes.dq* _Arg)
     {
-        NativeStandardTypes.dq* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe NativeStandardTypes.oq* PassThroughOqPtr(NativeStandardTypes.oq* _Arg)
     {
-        NativeStandardTypes.oq* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe Vive.AnnotationIconContainer.AnnotationIconTool** PassThroughIconToolPtrPtr(Vive.AnnotationIconContainer.AnnotationIconTool** _Arg)
     {
-        Vive.AnnotationIconContainer.AnnotationIconTool** result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static bool ReturnsFalseFlagA()
     {
-        bool result = false;
-        return result;
+        return false;
     }
 
     internal static bool ReturnsFalseFlagB()
     {
-        bool result = false;
-        return result;
+        return false;
     }
 
     internal static unsafe void delete(void* pointer, void* place, l.__clr_placement_new_t tag)
@@ -313,56 +285,47 @@ internal partial class Module1
 
     internal static unsafe uint GetXbSizeA(NativeRecord40* self)
     {
-        uint result = 724u;
-        return result;
+        return 724u;
     }
 
     internal static unsafe uint GetXbSizeB(NativeRecord40* self)
     {
-        uint result = 2172u;
-        return result;
+        return 2172u;
     }
 
     internal static unsafe uint GetXbSizeC(NativeRecord40* self)
     {
-        uint result = 2172u;
-        return result;
+        return 2172u;
     }
 
     internal static unsafe uint GetXaSizeA(NativeRecord40B* self)
     {
-        uint result = 96u;
-        return result;
+        return 96u;
     }
 
     internal static unsafe uint GetXaSizeB(NativeRecord40B* self)
     {
-        uint result = 288u;
-        return result;
+        return 288u;
     }
 
     internal static unsafe uint GetXaSizeC(NativeRecord40B* self)
     {
-        uint result = 288u;
-        return result;
+        return 288u;
     }
 
     internal static unsafe uint GetWzSizeA(NativeRecord40C* self)
     {
-        uint result = 192u;
-        return result;
+        return 192u;
     }
 
     internal static unsafe uint GetWzSizeB(NativeRecord40C* self)
     {
-        uint result = 576u;
-        return result;
+        return 576u;
     }
 
     internal static unsafe uint GetWzSizeC(NativeRecord40C* self)
     {
-        uint result = 576u;
-        return result;
+        return 576u;
     }
 
     internal static unsafe void ResetMatrix4Ptr(NativeStandardTypes.xd* self, TransformMath.Matrix4* _Ptr)
@@ -378,8 +341,7 @@ internal partial class Module1
 
     internal static unsafe TransformMath.Matrix4* GetMatrix4Ptr(NativeStandardTypes.xd* self)
     {
-        TransformMath.Matrix4* result = (TransformMath.Matrix4*)(*(long*)self);
-        return result;
+        return (TransformMath.Matrix4*)(*(long*)self);
     }
 
     internal static unsafe void ReleaseMatrix4Ptr(NativeStandardTypes.xd* self)
@@ -405,8 +367,7 @@ internal partial class Module1
 
     internal static unsafe TransformMath.AABoundingBox* GetBoundingBoxPtr(NativeStandardTypes.xc* self)
     {
-        TransformMath.AABoundingBox* result = (TransformMath.AABoundingBox*)(*(long*)self);
-        return result;
+        return (TransformMath.AABoundingBox*)(*(long*)self);
     }
 
     internal static unsafe void ReleaseBoundingBoxPtr(NativeStandardTypes.xc* self)
@@ -514,20 +475,17 @@ internal partial class Module1
             }
         }
 
-        double result_2 = i;
-        return result_2;
+        return i;
     }
 
     internal static unsafe bool AudioManipulatorIsActive(Vive.AudioAnnotationManipulator* self, int state)
     {
-        bool result = state == 1;
-        return result;
+        return state == 1;
     }
 
     internal static unsafe bool AudioManipulatorAcceptsManip(Vive.AudioAnnotationManipulator* self, mnp3d.IManip* manip)
     {
-        bool result = false;
-        return result;
+        return false;
     }
 
     internal static unsafe void OnAudioControllerInput(Vive.AudioAnnotationManipulator* self, int controllerIndex, Vive.Controller* controller, Vive.IViveSystemData* viveSystem)
@@ -536,20 +494,17 @@ internal partial class Module1
 
     internal static unsafe bool AudioManipulatorTryFinish(Vive.AudioAnnotationManipulator* self, Vive.Controller* controller, Vive.IViveSystemData* viveSystem, bool canceled)
     {
-        bool result = false;
-        return result;
+        return false;
     }
 
     internal static unsafe bool AxisMoveIsActive(Vive.AxisMoveManipulator* self, int state)
     {
-        bool result = state == 1;
-        return result;
+        return state == 1;
     }
 
     internal static unsafe bool AxisMoveAcceptsManip(Vive.AxisMoveManipulator* self, mnp3d.IManip* manip)
     {
-        bool result = false;
-        return result;
+        return false;
     }
 
     internal static unsafe void ResetAxisMoveValue(Vive.AxisMoveManipulator* self)
@@ -559,14 +514,12 @@ internal partial class Module1
 
     internal static unsafe bool AxisRotationIsActive(Vive.AxisRotationManipulator* self, int state)
     {
-        bool result = state == 1;
-        return result;
+        return state == 1;
     }
 
     internal static unsafe bool AxisRotationAcceptsManip(Vive.AxisRotationManipulator* self, mnp3d.IManip* manip)
     {
-        bool result = false;
-        return result;
+        return false;
     }
 
     internal static unsafe void ResetAxisRotationValue(Vive.AxisRotationManipulator* self)
@@ -576,32 +529,27 @@ internal partial class Module1
 
     internal static unsafe bool LinearManipulatorIsActive(Vive.LinearManipulator* self, int state)
     {
-        bool result = state == 1;
-        return result;
+        return state == 1;
     }
 
     internal static unsafe bool RadialManipulatorIsActive(Vive.RadialManipulator* self, int state)
     {
-        bool result = state == 1;
-        return result;
+        return state == 1;
     }
 
     internal static unsafe bool AngularManipulatorIsActive(Vive.AngularManipulator* self, int state)
     {
-        bool result = state == 1;
-        return result;
+        return state == 1;
     }
 
     internal static unsafe double ElementHitDistanceNone(Vive.ManipulatorScene.Element* self, Vive.IViveSystemData* viveSystem, TransformMath.Ray* ray)
     {
-        double result = -1;
-        return result;
+        return -1;
     }
 
     internal static unsafe bool ElementIsSelectable(Vive.ManipulatorScene.Element* self, int state)
     {
-        bool result = false;
-        return result;
+        return false;
     }
 
     internal static unsafe void ForwardToXz(NativeStandardTypes.Opaque64BlockB* self)
@@ -636,62 +584,52 @@ internal partial class Module1
 
     internal static unsafe NativeStandardTypes.xt* PassThroughXt(NativeStandardTypes.xt* _Arg)
     {
-        NativeStandardTypes.xt* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe Vive.IVisualElement** PassThroughVisualElementPtr(Vive.IVisualElement** _Arg)
     {
-        Vive.IVisualElement** result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe Vive.ManipulatorScene.ManipulatorListner** PassThroughListnerPtr(Vive.ManipulatorScene.ManipulatorListner** _Arg)
     {
-        Vive.ManipulatorScene.ManipulatorListner** result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe Vive.IManipulator** PassThroughManipulatorPtr(Vive.IManipulator** _Arg)
     {
-        Vive.IManipulator** result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe NativeStandardTypes.xt* PassThroughXtAlt(NativeStandardTypes.xt* _Arg)
     {
-        NativeStandardTypes.xt* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe NativeStandardTypes.xv* PassThroughXv(NativeStandardTypes.xv* _Val)
     {
-        NativeStandardTypes.xv* result = _Val;
-        return result;
+        return _Val;
     }
 
     internal static unsafe NativeStandardTypes.xv* PassThroughXvAlt(NativeStandardTypes.xv* _Arg)
     {
-        NativeStandardTypes.xv* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe NativeStandardTypes.yj* PassThroughYj(NativeStandardTypes.yj* _Arg)
     {
-        NativeStandardTypes.yj* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe NativeStandardTypes.ya** PassThroughYaA(NativeStandardTypes.ya** _Val)
     {
-        NativeStandardTypes.ya** result = _Val;
-        return result;
+        return _Val;
     }
 
     internal static unsafe NativeStandardTypes.ya** PassThroughYaB(NativeStandardTypes.ya** _Arg)
     {
-        NativeStandardTypes.ya** result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe void* DestroyXvWithFlag(NativeStandardTypes.xv* self, uint flags)
@@ -702,26 +640,22 @@ internal partial class Module1
             Module1.delete((void*)self, 8uL);
         }
 
-        void* result = (void*)self;
-        return result;
+        return (void*)self;
     }
 
     internal static unsafe Vive.ManipulatorScene.Element** PassThroughElementPtr(Vive.ManipulatorScene.Element** _Arg)
     {
-        Vive.ManipulatorScene.Element** result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe NativeStandardTypes.xt* PassThroughXtVal(NativeStandardTypes.xt* _Val)
     {
-        NativeStandardTypes.xt* result = _Val;
-        return result;
+        return _Val;
     }
 
     internal static unsafe NativeStandardTypes.ya** PassThroughYaC(NativeStandardTypes.ya** _Arg)
     {
-        NativeStandardTypes.ya** result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe void* DestroyXtWithFlag(NativeStandardTypes.xt* self, uint flags)
@@ -732,20 +666,17 @@ internal partial class Module1
             Module1.delete((void*)self, 16uL);
         }
 
-        void* result = (void*)self;
-        return result;
+        return (void*)self;
     }
 
     internal static unsafe NativeStandardTypes.yi* PassThroughYi(NativeStandardTypes.yi* _Arg)
     {
-        NativeStandardTypes.yi* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe Vive.IManipulator** PassThroughManipulatorPtrArg(Vive.IManipulator** _Arg)
     {
-        Vive.IManipulator** result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe void delete(void* pointer, void* place, n.__clr_placement_new_t tag)
@@ -759,212 +690,177 @@ internal partial class Module1
 
     internal static unsafe TextMesh* CreateTextMesh(NativeStandardTypes.StdNarrowString* text)
     {
-        TextMesh* result = khw(text);
-        return result;
+        return khw(text);
     }
 
     internal static unsafe uint GetZeSizeA(NativeRecord24B* self)
     {
-        uint result = 1296u;
-        return result;
+        return 1296u;
     }
 
     internal static unsafe uint GetZeSizeB(NativeRecord24B* self)
     {
-        uint result = 3888u;
-        return result;
+        return 3888u;
     }
 
     internal static unsafe uint GetZeSizeC(NativeRecord24B* self)
     {
-        uint result = 3888u;
-        return result;
+        return 3888u;
     }
 
     internal static unsafe uint GetZdSizeA(NativeRecord24D* self)
     {
-        uint result = 5976u;
-        return result;
+        return 5976u;
     }
 
     internal static unsafe uint GetZdSizeB(NativeRecord24D* self)
     {
-        uint result = 17928u;
-        return result;
+        return 17928u;
     }
 
     internal static unsafe uint GetZdSizeC(NativeRecord24D* self)
     {
-        uint result = 17928u;
-        return result;
+        return 17928u;
     }
 
     internal static unsafe uint GetZcSizeA(NativeRecord24F* self)
     {
-        uint result = 2848u;
-        return result;
+        return 2848u;
     }
 
     internal static unsafe uint GetZcSizeB(NativeRecord24F* self)
     {
-        uint result = 8544u;
-        return result;
+        return 8544u;
     }
 
     internal static unsafe uint GetZcSizeC(NativeRecord24F* self)
     {
-        uint result = 8544u;
-        return result;
+        return 8544u;
     }
 
     internal static unsafe uint GetZbSizeA(NativeRecord24H* self)
     {
-        uint result = 1984u;
-        return result;
+        return 1984u;
     }
 
     internal static unsafe uint GetZbSizeB(NativeRecord24H* self)
     {
-        uint result = 5952u;
-        return result;
+        return 5952u;
     }
 
     internal static unsafe uint GetZbSizeC(NativeRecord24H* self)
     {
-        uint result = 5952u;
-        return result;
+        return 5952u;
     }
 
     internal static unsafe uint GetZaSizeA(NativeRecord24I* self)
     {
-        uint result = 3292u;
-        return result;
+        return 3292u;
     }
 
     internal static unsafe uint GetZaSizeB(NativeRecord24I* self)
     {
-        uint result = 9876u;
-        return result;
+        return 9876u;
     }
 
     internal static unsafe uint GetZaSizeC(NativeRecord24I* self)
     {
-        uint result = 9876u;
-        return result;
+        return 9876u;
     }
 
     internal static unsafe uint GetYzSizeA(NativeRecord24* self)
     {
-        uint result = 3280u;
-        return result;
+        return 3280u;
     }
 
     internal static unsafe uint GetYzSizeB(NativeRecord24* self)
     {
-        uint result = 9840u;
-        return result;
+        return 9840u;
     }
 
     internal static unsafe uint GetYzSizeC(NativeRecord24* self)
     {
-        uint result = 9840u;
-        return result;
+        return 9840u;
     }
 
     internal static unsafe uint GetYySizeA(NativeRecord24G* self)
     {
-        uint result = 2560u;
-        return result;
+        return 2560u;
     }
 
     internal static unsafe uint GetYySizeB(NativeRecord24G* self)
     {
-        uint result = 7680u;
-        return result;
+        return 7680u;
     }
 
     internal static unsafe uint GetYySizeC(NativeRecord24G* self)
     {
-        uint result = 7680u;
-        return result;
+        return 7680u;
     }
 
     internal static unsafe uint GetYxSizeA(NativeRecord24J* self)
     {
-        uint result = 3732u;
-        return result;
+        return 3732u;
     }
 
     internal static unsafe uint GetYxSizeB(NativeRecord24J* self)
     {
-        uint result = 11196u;
-        return result;
+        return 11196u;
     }
 
     internal static unsafe uint GetYxSizeC(NativeRecord24J* self)
     {
-        uint result = 11196u;
-        return result;
+        return 11196u;
     }
 
     internal static unsafe uint GetYwSizeA(NativeRecord24C* self)
     {
-        uint result = 1740u;
-        return result;
+        return 1740u;
     }
 
     internal static unsafe uint GetYwSizeB(NativeRecord24C* self)
     {
-        uint result = 5220u;
-        return result;
+        return 5220u;
     }
 
     internal static unsafe uint GetYwSizeC(NativeRecord24C* self)
     {
-        uint result = 5220u;
-        return result;
+        return 5220u;
     }
 
     internal static unsafe uint GetYvSizeA(NativeRecord24E* self)
     {
-        uint result = 3204u;
-        return result;
+        return 3204u;
     }
 
     internal static unsafe uint GetYvSizeB(NativeRecord24E* self)
     {
-        uint result = 9612u;
-        return result;
+        return 9612u;
     }
 
     internal static unsafe uint GetYvSizeC(NativeRecord24E* self)
     {
-        uint result = 9612u;
-        return result;
+        return 9612u;
     }
 
     internal static unsafe NativeStandardTypes.Opaque16BlockAQ* PassThroughZf(NativeStandardTypes.Opaque16BlockAQ* _Arg)
     {
-        NativeStandardTypes.Opaque16BlockAQ* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe f.cd* PassThroughCd(f.cd* _Arg)
     {
-        f.cd* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe f.ce* PassThroughCe(f.ce* _Arg)
     {
-        f.ce* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe f.bw* PassThroughBw(f.bw* _Arg)
     {
-        f.bw* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe NativeStandardTypes.zm* InitIteratorNode(NativeStandardTypes.zm* self, NativeStandardTypes.zj* _Pnode, NativeStandardTypes.zk* _Plist)
@@ -976,14 +872,12 @@ internal partial class Module1
 
     internal static unsafe NativeStandardTypes.zh* PassThroughZh(NativeStandardTypes.zh* _Val)
     {
-        NativeStandardTypes.zh* result = _Val;
-        return result;
+        return _Val;
     }
 
     internal static unsafe NativeStandardTypes.zn* PassThroughZn(NativeStandardTypes.zn* _Arg)
     {
-        NativeStandardTypes.zn* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe void ForwardToZt(NativeStandardTypes.zu* self)
@@ -993,8 +887,7 @@ internal partial class Module1
 
     internal static unsafe NativeStandardTypes.zj** PassThroughZjPtr(NativeStandardTypes.zj** _Arg)
     {
-        NativeStandardTypes.zj** result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe NativeStandardTypes.zj* ExchangeZjPointer(NativeStandardTypes.zj** _Val, void** _New_val)
@@ -1011,14 +904,12 @@ internal partial class Module1
 
     internal static unsafe NativeStandardTypes.zj** PassThroughZjPtrB(NativeStandardTypes.zj** _Val)
     {
-        NativeStandardTypes.zj** result = _Val;
-        return result;
+        return _Val;
     }
 
     internal static unsafe NativeStandardTypes.zj** PassThroughZjPtrC(NativeStandardTypes.zj** _Arg)
     {
-        NativeStandardTypes.zj** result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe void* DestroyZhWithFlag(NativeStandardTypes.zh* self, uint flags)
@@ -1029,14 +920,12 @@ internal partial class Module1
             Module1.delete((void*)self, 40uL);
         }
 
-        void* result = (void*)self;
-        return result;
+        return (void*)self;
     }
 
     internal static unsafe sbyte** PassThroughSbytePtr(sbyte** _Arg)
     {
-        sbyte** result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static void EmptyHookF()
@@ -1215,8 +1104,7 @@ internal partial class Module1
         string text = "";
         text = text + name + ".ico";
         stream = Assembly.GetExecutingAssembly().GetManifestResourceStream(text);
-        Icon result = new Icon(stream, size);
-        return result;
+        return new Icon(stream, size);
     }
 
     internal static void removeExistingGroup(RibbonTab tab)

@@ -38,8 +38,7 @@ internal partial class Module1
             *color |= Convert.ToInt32(b) & 255;
             foundCount <<= 1;
         }
-        bool checkedAppearence = (foundCount == 8);
-        return checkedAppearence;
+        return (foundCount == 8);
     }
 
     internal unsafe static bool TryReadColorPacked(XmlReader reader, int* color)
@@ -68,8 +67,7 @@ internal partial class Module1
             foundCount <<= 1;
         }
         *color = ((byte)num | (byte)num2 << 8 | (byte)num3 << 16);
-        bool checkedAppearence = (foundCount == 8);
-        return checkedAppearence;
+        return (foundCount == 8);
     }
 
     internal unsafe static void CopyToWideString(string text, StdWideString* wStr)
@@ -660,8 +658,7 @@ internal partial class Module1
 
     internal unsafe static StdPointerAar* PassThroughStdAar(StdPointerAar* _Val)
     {
-        StdPointerAar* result = _Val;
-        return result;
+        return _Val;
     }
 
     internal unsafe static StdPointerAat* SwapStdAatPointer(StdPointerAat** _Val, StdPointerAat** _New_val)
@@ -673,33 +670,28 @@ internal partial class Module1
 
     internal unsafe static StdPointerAav* PassThroughStdAav(StdPointerAav* _Val)
     {
-        StdPointerAav* result = _Val;
-        return result;
+        return _Val;
     }
 
     internal unsafe static piecewise_construct_t* PassThroughPiecewiseTag(piecewise_construct_t* _Arg)
     {
-        piecewise_construct_t* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal unsafe static StdPointerAau* PassThroughStdAau(StdPointerAau* _Arg)
     {
-        StdPointerAau* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal unsafe static StdPointerHr* PassThroughStdHr(StdPointerHr* _Arg)
     {
-        StdPointerHr* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal unsafe static StdPointerAat** PassThroughStdAatPointer(StdPointerAat** _Arg)
     {
         StdPointerAat** ptr = _Arg;
-        StdPointerAat** result = ptr;
-        return result;
+        return ptr;
     }
 
     internal unsafe static StdPointerAat* ExchangeStdAatPointer(StdPointerAat** _Val, void** _New_val)
@@ -712,21 +704,18 @@ internal partial class Module1
     internal unsafe static StdPointerAat** PassThroughStdAatPointerAlt(StdPointerAat** _Val)
     {
         StdPointerAat** ptr = _Val;
-        StdPointerAat** result = ptr;
-        return result;
+        return ptr;
     }
 
     internal unsafe static StdPointerAat** PassThroughStdAatPointerArg(StdPointerAat** _Arg)
     {
         StdPointerAat** ptr = _Arg;
-        StdPointerAat** result = ptr;
-        return result;
+        return ptr;
     }
 
     internal unsafe static StdPointerAar* PassThroughStdAarAlt(StdPointerAar* _Val)
     {
-        StdPointerAar* result = _Val;
-        return result;
+        return _Val;
     }
 
     internal unsafe static void EnsureVrInitialized(vr.COpenVRContext* a)
@@ -751,68 +740,57 @@ internal partial class Module1
 
     internal unsafe static f.FunctionObjectAbd* PassThroughFAbd(f.FunctionObjectAbd* _Arg)
     {
-        f.FunctionObjectAbd* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal unsafe static f.FunctionObjectAbf* PassThroughFAbf(f.FunctionObjectAbf* _Arg)
     {
-        f.FunctionObjectAbf* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal unsafe static ushort** PassThroughUshortPointer(ushort** _Arg)
     {
-        ushort** result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal unsafe static int* PassThroughIntPointer(int* _Arg)
     {
-        int* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal unsafe static TransformMath.MathDx* PassThroughTfmDx(TransformMath.MathDx* _Arg)
     {
-        TransformMath.MathDx* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal unsafe static TransformMath.Vector3* PassThroughTfmVector3(TransformMath.Vector3* _Arg)
     {
-        TransformMath.Vector3* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal unsafe static ushort* PassThroughUshort(ushort* _Arg)
     {
-        ushort* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal unsafe static o.RenderModelMesh* PassThroughRenderModelMesh(o.RenderModelMesh* _Arg)
     {
-        o.RenderModelMesh* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal unsafe static TransformMath.MathDx** PassThroughTfmDxPointer(TransformMath.MathDx** _Arg)
     {
-        TransformMath.MathDx** result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal unsafe static TransformMath.MathDx* PassThroughTfmDxAlt(TransformMath.MathDx* _Arg)
     {
-        TransformMath.MathDx* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal unsafe static TransformMath.Vector3* PassThroughTfmVector3Alt(TransformMath.Vector3* _Arg)
     {
-        TransformMath.Vector3* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal unsafe static void* DeleteRenderModelMesh(o.RenderModelMesh* a, uint A_0)
@@ -824,14 +802,12 @@ internal partial class Module1
         {
             delete(ptr, 136uL);
         }
-        void* result = ptr;
-        return result;
+        return ptr;
     }
 
     internal unsafe static o.RenderModelMesh* PassThroughRenderModelMeshAlt(o.RenderModelMesh* _Arg)
     {
-        o.RenderModelMesh* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal unsafe static void ReleaseStdAbe(StdObjectAbe* a)
@@ -846,32 +822,27 @@ internal partial class Module1
 
     internal unsafe static int** PassThroughIntPointerPointer(int** _Arg)
     {
-        int** result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal unsafe static StdObjectAbi* PassThroughStdAbi(StdObjectAbi* _Arg)
     {
-        StdObjectAbi* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal unsafe static TransformMath.MathDx** PassThroughTfmDxPointerAlt(TransformMath.MathDx** _Arg)
     {
-        TransformMath.MathDx** result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal unsafe static StdObjectAbj* PassThroughStdAbj(StdObjectAbj* _Arg)
     {
-        StdObjectAbj* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal unsafe static TransformMath.Vector3** PassThroughTfmVector3Pointer(TransformMath.Vector3** _Arg)
     {
-        TransformMath.Vector3** result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static void IgnoreMemoryOrder(memory_order _Order)
@@ -939,26 +910,22 @@ internal partial class Module1
 
     internal unsafe static TFlex.Dynamics.Solver* GetSolverFromStdAch(StdObjectAch* a)
     {
-        TFlex.Dynamics.Solver* result = *(TFlex.Dynamics.Solver**)a;
-        return result;
+        return *(TFlex.Dynamics.Solver**)a;
     }
 
     internal unsafe static CMate* GetCMateFromStdAcj(StdObjectAcj* a)
     {
-        CMate* result = *(CMate**)a;
-        return result;
+        return *(CMate**)a;
     }
 
     internal unsafe static TFlex.Dynamics.Constraint* GetConstraintFromStdAbz(StdObjectAbz* a)
     {
-        TFlex.Dynamics.Constraint* result = *(TFlex.Dynamics.Constraint**)a;
-        return result;
+        return *(TFlex.Dynamics.Constraint**)a;
     }
 
     internal unsafe static Constraint3D** GetConstraint3DArray(StdObjectAcg* a)
     {
-        Constraint3D** result = (Constraint3D**)((byte*)*(void**)a + 32L);
-        return result;
+        return (Constraint3D**)((byte*)*(void**)a + 32L);
     }
 
     internal unsafe static void ReplaceViveMateData(StdObjectAcq* a, Vive.ViveMateSolver.Data* _Ptr)
@@ -975,8 +942,7 @@ internal partial class Module1
 
     internal unsafe static Vive.ViveMateSolver.Data* GetViveMateData(StdObjectAcq* a)
     {
-        Vive.ViveMateSolver.Data* result = *(Vive.ViveMateSolver.Data**)a;
-        return result;
+        return *(Vive.ViveMateSolver.Data**)a;
     }
 
     internal unsafe static void ResetViveMateData(StdObjectAcq* a)
@@ -995,89 +961,75 @@ internal partial class Module1
 
     internal unsafe static StdObjectAcj* GetStdAcjFromStdAcy(StdObjectAcy* a)
     {
-        StdObjectAcj* result = ToStdAcj(*(long*)a);
-        return result;
+        return ToStdAcj(*(long*)a);
     }
 
     internal unsafe static bool HasConstraint(StdObjectAbz* a)
     {
-        bool result = *(long*)a != 0L;
-        return result;
+        return *(long*)a != 0L;
     }
 
     internal unsafe static TransformMath.SSE.Vector3d* PassThroughVector3d(TransformMath.SSE.Vector3d* _Arg)
     {
-        TransformMath.SSE.Vector3d* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal unsafe static StdObjectAbu* PassThroughStdAbu(StdObjectAbu* _Arg)
     {
-        StdObjectAbu* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal unsafe static Constraint3D*** PassThroughConstraint3DPointer(Constraint3D*** _Arg)
     {
-        Constraint3D*** result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal unsafe static TFlex.Dynamics.Solver* PassThroughSolver(TFlex.Dynamics.Solver* _Val)
     {
-        TFlex.Dynamics.Solver* result = _Val;
-        return result;
+        return _Val;
     }
 
     internal unsafe static TFDocRegenContext** PassThroughRegenContext(TFDocRegenContext** _Arg)
     {
         TFDocRegenContext** ptr = _Arg;
-        TFDocRegenContext** result = ptr;
-        return result;
+        return ptr;
     }
 
     internal unsafe static Operation3DBase** PassThroughOperationPointer(Operation3DBase** _Arg)
     {
         Operation3DBase** ptr = _Arg;
-        Operation3DBase** result = ptr;
-        return result;
+        return ptr;
     }
 
     internal unsafe static CMate* PassThroughCMate(CMate* _Val)
     {
-        CMate* result = _Val;
-        return result;
+        return _Val;
     }
 
     internal unsafe static Operation3DBase** PassThroughOperationPointerAlt(Operation3DBase** _Arg)
     {
         Operation3DBase** ptr = _Arg;
-        Operation3DBase** result = ptr;
-        return result;
+        return ptr;
     }
 
     internal unsafe static StdObjectAcj* PassThroughStdAcj(StdObjectAcj* _Arg)
     {
-        StdObjectAcj* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal unsafe static TFlex.Dynamics.PointPointDistanceConstraint* PassThroughPointDistanceConstraint(TFlex.Dynamics.PointPointDistanceConstraint* _Val)
     {
-        TFlex.Dynamics.PointPointDistanceConstraint* pointPointDistanceConstraint = _Val;
-        return pointPointDistanceConstraint;
+        return _Val;
     }
 
     internal unsafe static int ReadIntSource(int* _Source)
     {
-        int num = *_Source;
-        return num;
+        return *_Source;
     }
 
     internal unsafe static int ReadIntSourceAlt(int* _Source)
     {
-        int num = *_Source;
-        return num;
+        return *_Source;
     }
 
     internal unsafe static StdObjectAcg* InitStdAcgIterator(StdObjectAcg* a, StdNodeAdb* _Pnode, StdListAdc* _Plist)
