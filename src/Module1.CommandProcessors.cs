@@ -13,51 +13,51 @@ internal unsafe partial class Module1
 	internal static TransformMath.Vector3* NormalizeVector3(TransformMath.Vector3* a)
 	{
 		TransformMath.Vector3* b;
-		float mag = idw(a, a);
+		float mag = Vector3Dot(a, a);
 		var d = sqrtf(mag);
 		var c = d;
-		if (c > 0.0) b = iea(a, (float)(1.0 / c));
+		if (c > 0.0) b = Vector3Scale(a, (float)(1.0 / c));
 		else b = a;
 		return b;
 	}
 	internal static TransformMath.Quaternion* SetQuaternionFromVector(TransformMath.Quaternion* b, TransformMath.Vector3* v, float a)
 	{
-		iej(b, v, a);
+		QuaternionFromAxisAngle(b, v, a);
 		return b;
 	}
 	internal static TransformMath.Quaternion* NormalizeQuaternion(TransformMath.Quaternion* a)
 	{
 		TransformMath.Quaternion* b;
-		float mag = ieg(a, a);
+		float mag = QuaternionDot(a, a);
 		var d = sqrtf(mag);
 		var c = d;
-		ieh(a, (float)(1.0 / c));
+		QuaternionScale(a, (float)(1.0 / c));
 		b = a;
 		return b;
 	}
 	internal static TransformMath.Matrix3* SetIdentityMatrix3(TransformMath.Matrix3* a)
 	{
-		iel(a, 1f);
+		Matrix3SetDiagonal(a, 1f);
 		return a;
 	}
 	internal static TransformMath.Matrix3* SetMatrix3Rotation(TransformMath.Matrix3* a, TransformMath.Quaternion* q)
 	{
-		ieq(a, q);
+		Matrix3FromQuaternion(a, q);
 		return a;
 	}
 	internal static TransformMath.Matrix3* MultiplyMatrix3(TransformMath.Matrix3* a, TransformMath.Matrix3* m1, TransformMath.Matrix3* m2)
 	{
-		iep(a, m1, m2);
+		Matrix3Multiply(a, m1, m2);
 		return a;
 	}
 	internal static TransformMath.Matrix4* SetIdentityMatrix4(TransformMath.Matrix4* a)
 	{
-		ies(a, 1f);
+		Matrix4SetDiagonal(a, 1f);
 		return a;
 	}
 	internal static TransformMath.Matrix4* MultiplyMatrix4(TransformMath.Matrix4* a, TransformMath.Matrix4* m1, TransformMath.Matrix4* m2)
 	{
-		iev(a, m1, m2);
+		Matrix4Multiply(a, m1, m2);
 		return a;
 	}
 	internal static void ReleaseRefCountBase(NativeStandardTypes._Ref_count_base* a)
@@ -202,9 +202,9 @@ internal unsafe partial class Module1
 	internal static int FindOtherController(int controllerIndex)
 	{
 		int a;
-		Vive.VR_Global* g = mdl();
-		var num = mea(g);
-		var num1 = meb(g);
+		Vive.VR_Global* g = GetVRGlobal();
+		var num = GetLeftController(g);
+		var num1 = GetRightController(g);
 		if (controllerIndex != num)
 		{
 			if (controllerIndex != num1) a = -1;
@@ -480,7 +480,7 @@ internal unsafe partial class Module1
 	internal static void ClearControllerSelection(Vive.Controller* a)
 	{
 		Vive.SelObjTransformWrapper* b = ixm(a);
-		if (b != null) iii(b);
+		if (b != null) DestroySelObjTransformWrapper(b);
 	}
 	internal static double SqrtOfUInt64(ulong _Left)
 	{
@@ -616,7 +616,7 @@ internal unsafe partial class Module1
 	}
 	internal static bool EqualsCpString(NativeStandardTypes.StdNarrowString* _Left, sbyte* _Right)
 	{
-		return jkw(_Left, _Right);
+		return NarrowStringEquals(_Left, _Right);
 	}
 	internal static NativeStandardTypes.gr* ConstructGr(NativeStandardTypes.gr* a, f.ji* _Func, Vive.NavigationControllerProcessor** b)
 	{

@@ -555,7 +555,7 @@ internal partial class Module1
    [return: MarshalAs(UnmanagedType.U1)]
    internal static unsafe bool IsSameStringList(Std.ard* comparer, Vive.StringListID* left, Vive.StringListID* right)
    {
-      return pdz(left, right);
+      return StringListIDEquals(left, right);
    }
 
    [return: MarshalAs(UnmanagedType.U1)]

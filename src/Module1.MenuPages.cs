@@ -622,7 +622,7 @@ internal unsafe partial class Module1
     }
     internal unsafe static global::NativeStandardTypes.atw* InitializeAtwFromParams(global::NativeStandardTypes.atw* instance, global::NativeStandardTypes.dr tag, global::NativeStandardTypes.StdNarrowString* source)
     {
-        jfr((global::NativeStandardTypes.StdNarrowString*)instance, source);
+        CopyNarrowString((global::NativeStandardTypes.StdNarrowString*)instance, source);
         return instance;
     }
     internal unsafe static global::Vive.MenuPageData.Control** PassThroughControlPointerAlt(global::Vive.MenuPageData.Control** _Arg)
@@ -700,7 +700,7 @@ internal unsafe partial class Module1
     }
     internal unsafe static IVRRender* CreateVRRender(int width, int height, CTFBaseView* view, global::TFlex.Scene.IScene* vrScene, bool cameraLighting, int bgColor)
     {
-        return (IVRRender*)oab(width, height, view, vrScene, cameraLighting, bgColor);
+        return (IVRRender*)NewVRRender(width, height, view, vrScene, cameraLighting, bgColor);
     }
     internal unsafe static IVRRender.Eye* PassThroughVREye(IVRRender.Eye* _Arg)
     {

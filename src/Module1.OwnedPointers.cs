@@ -37,7 +37,7 @@ internal partial class Module1 {
             NativeStandardTypes.ol* deleter = ohm((NativeStandardTypes.NativeBlock98Size8*)self);
             solver = old;
             if (solver != null) {
-                kta(solver);
+                DestroyViveMateSolver(solver);
                 if ((1 & 1) != 0) {
                     delete((void*)solver, 32ul);
                 }
@@ -50,7 +50,7 @@ internal partial class Module1 {
             NativeStandardTypes.ol* deleter = ohm((NativeStandardTypes.NativeBlock98Size8*)self);
             solver = *(Vive.ViveMateSolver**)self;
             if (solver != null) {
-                kta(solver);
+                DestroyViveMateSolver(solver);
                 if ((1 & 1) != 0) {
                     delete((void*)solver, 32ul);
                 }
@@ -69,7 +69,7 @@ internal partial class Module1 {
             NativeStandardTypes.om* deleter = ohn((NativeStandardTypes.NativeBlock51Size8*)self);
             container = old;
             if (container != null) {
-                jli(container);
+                DestroyAnnotationIconContainer(container);
                 if ((1 & 1) != 0) {
                     delete((void*)container, 80ul);
                 }
@@ -82,7 +82,7 @@ internal partial class Module1 {
             NativeStandardTypes.om* deleter = ohn((NativeStandardTypes.NativeBlock51Size8*)self);
             container = *(Vive.AnnotationIconContainer**)self;
             if (container != null) {
-                jli(container);
+                DestroyAnnotationIconContainer(container);
                 if ((1 & 1) != 0) {
                     delete((void*)container, 80ul);
                 }
@@ -256,7 +256,7 @@ internal partial class Module1 {
         jkr(self);
     }
     internal static unsafe NativeStandardTypes.StdWideString* ConstructFromChars(NativeStandardTypes.StdWideString* self, char* _Ptr) {
-        return jfh(self, _Ptr, ofe(jlf(_Ptr)));
+        return AssignWideString(self, _Ptr, ofe(WideStringLength(_Ptr)));
     }
     internal static unsafe void NoOpLo(NativeStandardTypes.NativeBlock45Size32* self) {
     }
@@ -269,9 +269,9 @@ internal partial class Module1 {
         } else {
             leftAllocator = sgu((NativeStandardTypes.NativeBlock45Size32*)self);
             rightAllocator = sgu((NativeStandardTypes.NativeBlock45Size32*)_Right);
-            jks(self);
+            DestroyWideString(self);
             ogo(leftAllocator, rightAllocator);
-            jkt(self, _Right);
+            CopyWideString(self, _Right);
             result = self;
         }
         return result;
@@ -551,32 +551,32 @@ internal partial class Module1 {
     }
     internal static unsafe void ReleasePqIfRequested(NativeStandardTypes.pq* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Dealloc) {
         if (_Dealloc) {
-            omc((void*)self, 40ul);
+            delete((void*)self, 40ul);
         }
     }
     internal static unsafe void ReleasePpIfRequested(NativeStandardTypes.pp* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Dealloc) {
         if (_Dealloc) {
-            omc((void*)self, 32ul);
+            delete((void*)self, 32ul);
         }
     }
     internal static unsafe void ReleasePoIfRequested(NativeStandardTypes.po* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Dealloc) {
         if (_Dealloc) {
-            omc((void*)self, 32ul);
+            delete((void*)self, 32ul);
         }
     }
     internal static unsafe void ReleasePmIfRequested(NativeStandardTypes.pm* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Dealloc) {
         if (_Dealloc) {
-            omc((void*)self, 16ul);
+            delete((void*)self, 16ul);
         }
     }
     internal static unsafe void ReleasePlIfRequested(NativeStandardTypes.pl* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Dealloc) {
         if (_Dealloc) {
-            omc((void*)self, 16ul);
+            delete((void*)self, 16ul);
         }
     }
     internal static unsafe void ReleasePkIfRequested(NativeStandardTypes.pk* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Dealloc) {
         if (_Dealloc) {
-            omc((void*)self, 16ul);
+            delete((void*)self, 16ul);
         }
     }
     internal static int ComputeModeFlags(int _Mode) {
@@ -735,17 +735,17 @@ internal partial class Module1 {
     }
     internal static unsafe void ReleaseRnIfRequested(NativeStandardTypes.rn* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Dealloc) {
         if (_Dealloc) {
-            omc((void*)self, 16ul);
+            delete((void*)self, 16ul);
         }
     }
     internal static unsafe void ReleaseRmIfRequested(NativeStandardTypes.rm* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Dealloc) {
         if (_Dealloc) {
-            omc((void*)self, 24ul);
+            delete((void*)self, 24ul);
         }
     }
     internal static unsafe void ReleaseRlIfRequested(NativeStandardTypes.rl* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Dealloc) {
         if (_Dealloc) {
-            omc((void*)self, 24ul);
+            delete((void*)self, 24ul);
         }
     }
 }

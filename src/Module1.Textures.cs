@@ -50,11 +50,11 @@ internal static unsafe partial class Module1
 
 	internal static Vive.Hand GetHandForDeviceIndex(Vive.VR_Global* global, int deviceIndex)
 	{
-		if (mea(global) == deviceIndex)
+		if (GetLeftController(global) == deviceIndex)
 		{
 			return Vive.Hand.HAND_LEFT;
 		}
-		if (meb(global) == deviceIndex)
+		if (GetRightController(global) == deviceIndex)
 		{
 			return Vive.Hand.HAND_RIGHT;
 		}
@@ -73,7 +73,7 @@ internal static unsafe partial class Module1
 
 	internal static Vive.VRTextureSettingsBuilder* InitTextureSettingsBuilder(Vive.VRTextureSettingsBuilder* builder)
 	{
-		mgx(mgu());
+		ClearTextureSettings(GetGlobalSettingsMap());
 		return builder;
 	}
 
@@ -81,48 +81,48 @@ internal static unsafe partial class Module1
 	{
 		if (gnw != null)
 		{
-			mjy(gnw);
+			DeleteGlobalSettingsMap(gnw);
 		}
 	}
 
 	internal static void AddTextureGradient(Vive.VRTextureSettingsBuilder* builder, NativeStandardTypes.StdNarrowString* name)
 	{
-		mha(mgu(), name);
+		AddGradientSetting(GetGlobalSettingsMap(), name);
 	}
 
 	internal static void SetTextureGradientColor(Vive.VRTextureSettingsBuilder* builder, NativeStandardTypes.StdNarrowString* gradientName, int color, int index)
 	{
-		mhb(mgu(), gradientName, color, index);
+		SetGradientColorSetting(GetGlobalSettingsMap(), gradientName, color, index);
 	}
 
 	internal static void SetTextureGradientHeight(Vive.VRTextureSettingsBuilder* builder, NativeStandardTypes.StdNarrowString* gradientName, int height)
 	{
-		mhc(mgu(), gradientName, height);
+		SetGradientHeightSetting(GetGlobalSettingsMap(), gradientName, height);
 	}
 
 	internal static int GetTextureSettingInt(NativeStandardTypes.StdNarrowString* name, int defValue)
 	{
-		return mgv(mgu(), name, defValue);
+		return GetIntSetting(GetGlobalSettingsMap(), name, defValue);
 	}
 
 	internal static bool HasTextureSetting(NativeStandardTypes.StdNarrowString* name)
 	{
-		return mgw(mgu(), name);
+		return HasSetting(GetGlobalSettingsMap(), name);
 	}
 
 	internal static void AttachDocument(CTfw32Doc* doc)
 	{
-		mjt(mjs(), doc);
+		SetVRDocument(GetVRGlobal(), doc);
 	}
 
 	internal static void ScaleUVBox(Vive.texUVBox* uvBox, float scaleX, float scaleY)
 	{
 		NativeStandardTypes.lu* box = (NativeStandardTypes.lu*)uvBox;
-		float marginX = (float)(((double)*lye(box, 2ul) - *lye(box, 0ul)) * (1d - scaleX) * 0.5);
-		float marginY = (float)(((double)*lye(box, 3ul) - *lye(box, 1ul)) * (1d - scaleY) * 0.5);
-		*lye(box, 0ul) += marginX;
-		*lye(box, 1ul) += marginY;
-		*lye(box, 2ul) -= marginX;
-		*lye(box, 3ul) -= marginY;
+		float marginX = (float)(((double)*FloatAt(box, 2ul) - *FloatAt(box, 0ul)) * (1d - scaleX) * 0.5);
+		float marginY = (float)(((double)*FloatAt(box, 3ul) - *FloatAt(box, 1ul)) * (1d - scaleY) * 0.5);
+		*FloatAt(box, 0ul) += marginX;
+		*FloatAt(box, 1ul) += marginY;
+		*FloatAt(box, 2ul) -= marginX;
+		*FloatAt(box, 3ul) -= marginY;
 	}
 }

@@ -879,7 +879,7 @@ bool result=false;
 internal static unsafe TransformMath.AABoundingBox*
 GetCircleBoundingBox(Vive.VisualObjectForCircle* visualObject)
 {
-TransformMath.AABoundingBox* result=(TransformMath.AABoundingBox*)lrp();
+TransformMath.AABoundingBox* result=(TransformMath.AABoundingBox*)GetEmptyBoundingBox();
  return result;
 }
 internal static unsafe TFlex.Scene.IImageData*
@@ -925,7 +925,7 @@ bool result=false;
 internal static unsafe TransformMath.AABoundingBox*
 GetConeBoundingBox(Vive.VisualObjectForCone* visualObject)
 {
-TransformMath.AABoundingBox* result=(TransformMath.AABoundingBox*)lrp();
+TransformMath.AABoundingBox* result=(TransformMath.AABoundingBox*)GetEmptyBoundingBox();
  return result;
 }
 internal static unsafe TFlex.Scene.IImageData*

@@ -13,7 +13,7 @@ internal partial class Module1
     {
         if (_Dealloc)
         {
-            omc((void*)self, 24uL);
+            delete((void*)self, 24uL);
         }
     }
 
@@ -21,7 +21,7 @@ internal partial class Module1
     {
         if (_Dealloc)
         {
-            omc((void*)self, 32uL);
+            delete((void*)self, 32uL);
         }
     }
 
@@ -29,7 +29,7 @@ internal partial class Module1
     {
         if (_Dealloc)
         {
-            omc((void*)self, 40uL);
+            delete((void*)self, 40uL);
         }
     }
 
@@ -37,7 +37,7 @@ internal partial class Module1
     {
         if (_Dealloc)
         {
-            omc((void*)self, 40uL);
+            delete((void*)self, 40uL);
         }
     }
 
@@ -45,7 +45,7 @@ internal partial class Module1
     {
         if (_Dealloc)
         {
-            omc((void*)self, 40uL);
+            delete((void*)self, 40uL);
         }
     }
 
@@ -53,7 +53,7 @@ internal partial class Module1
     {
         if (_Dealloc)
         {
-            omc((void*)self, 24uL);
+            delete((void*)self, 24uL);
         }
     }
 
@@ -274,13 +274,13 @@ internal partial class Module1
 
     internal static unsafe TransformMath.SSE.Matrix4d* FillMatrix4d(TransformMath.SSE.Matrix4d* self, double m11, double m12, double m13, double m14, double m21, double m22, double m23, double m24, double m31, double m32, double m33, double m34, double m41, double m42, double m43, double m44)
     {
-        oqq(self, m11, m12, m13, m14, m21, m22, m23, m24, m31, m32, m33, m34, m41, m42, m43, m44);
+        Matrix4dSet(self, m11, m12, m13, m14, m21, m22, m23, m24, m31, m32, m33, m34, m41, m42, m43, m44);
         return self;
     }
 
     internal static unsafe void ScaleMatrix4dUniform(TransformMath.SSE.Matrix4d* self, double factor)
     {
-        Module1.jyc(self, factor, factor, factor);
+        Module1.Matrix4dScaleAxes(self, factor, factor, factor);
     }
 
     internal static unsafe uint GetXbSizeA(NativeRecord40* self)
@@ -405,77 +405,72 @@ internal partial class Module1
         dlo = bzj;
     }
 
-    internal static unsafe bool ParseDecimalUnderLimit(NativeBlock* s, double value)
+    internal static unsafe bool ParseDecimalUnderLimit(NativeBlock* s, double limit)
     {
-        double result = 0;
+        double number = 0;
         double factor = 1;
-        bool result_2;
-        for (int i = 0; i < osu((ATL.lv*)s); i++)
+        for (int i = 0; i < CStringGetLength((ATL.lv*)s); i++)
         {
-            char c = orf((ATL.lv*)s, i);
+            char c = CStringGetAt((ATL.lv*)s, i);
             if (c >= '0' && c <= '9')
             {
                 if (factor == 1)
                 {
-                    result = result * 10 + (c - '0');
-                    if (result > value)
+                    number = number * 10 + (c - '0');
+                    if (number > limit)
                     {
-                        result_2 = false;
-                        return result_2;
+                        return false;
                     }
                 }
                 else
                 {
-                    result = result + (orf((ATL.lv*)s, i) - '0') * factor;
+                    number = number + (CStringGetAt((ATL.lv*)s, i) - '0') * factor;
                     factor *= 0.1;
-                    if (result > value)
+                    if (number > limit)
                     {
-                        result_2 = false;
-                        return result_2;
+                        return false;
                     }
                 }
             }
             else if (c == '.')
             {
-                if ((int)result < (int)value)
+                if ((int)number < (int)limit)
                 {
-                    result_2 = true;
-                    return result_2;
+                    return true;
                 }
                 factor = 0.1;
             }
         }
 
-        result_2 = osu((ATL.lv*)s) == 0 ? value > 0 : true;
-        return result_2;
+        return CStringGetLength((ATL.lv*)s) == 0 ? limit > 0 : true;
     }
 
     internal static unsafe double ParseDecimal(NativeBlock* s)
     {
-        double i = 0;
-        double result = 1;
-        for (int i_2 = 0; i_2 < osu((ATL.lv*)s); i_2++)
+        double value = 0;
+        double factor = 1;
+        for (int i = 0; i < CStringGetLength((ATL.lv*)s); i++)
         {
-            char c = orf((ATL.lv*)s, i_2);
+            char c = CStringGetAt((ATL.lv*)s, i);
             if (c >= '0' && c <= '9')
             {
-                if (result == 1)
+                if (factor == 1)
                 {
-                    i = i * 10 + (c - '0');
+                    value = value * 10 + (c - '0');
                 }
                 else
                 {
-                    i = i + (orf((ATL.lv*)s, i_2) - '0') * result;
-                    result *= 0.1;
+                    value = value + (CStringGetAt((ATL.lv*)s, i) - '0') * factor;
+                    factor *= 0.1;
                 }
             }
             else if (c == '.')
             {
-                result = 0.1;
+                factor = 0.1;
             }
         }
 
-        return i;
+        return value;
     }
 
     internal static unsafe bool AudioManipulatorIsActive(Vive.AudioAnnotationManipulator* self, int state)
@@ -509,7 +504,7 @@ internal partial class Module1
 
     internal static unsafe void ResetAxisMoveValue(Vive.AxisMoveManipulator* self)
     {
-        kai((Vive.IValueManipulator*)self);
+        DestroyValueManipulator((Vive.IValueManipulator*)self);
     }
 
     internal static unsafe bool AxisRotationIsActive(Vive.AxisRotationManipulator* self, int state)
@@ -524,7 +519,7 @@ internal partial class Module1
 
     internal static unsafe void ResetAxisRotationValue(Vive.AxisRotationManipulator* self)
     {
-        kai((Vive.IValueManipulator*)self);
+        DestroyValueManipulator((Vive.IValueManipulator*)self);
     }
 
     internal static unsafe bool LinearManipulatorIsActive(Vive.LinearManipulator* self, int state)
@@ -690,7 +685,7 @@ internal partial class Module1
 
     internal static unsafe TextMesh* CreateTextMesh(NativeStandardTypes.StdNarrowString* text)
     {
-        return khw(text);
+        return NewTextMesh(text);
     }
 
     internal static unsafe uint GetZeSizeA(NativeRecord24B* self)

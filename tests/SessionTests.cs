@@ -185,6 +185,6 @@ public unsafe class SessionTests : HostTest
 
    private static Command[] CommandsSet()
    {
-      return Enumerable.Range(0, 64).Select(bit => (Command)bit).Where(command => Module1.IsCommandSet(&Module1.mdl()->commands, command)).ToArray();
+      return Enumerable.Range(0, 64).Select(bit => (Command)bit).Where(command => Module1.IsCommandSet(&Module1.GetVRGlobal()->commands, command)).ToArray();
    }
 }

@@ -455,7 +455,6 @@ internal static unsafe partial class Module1
    }
 
    internal static void delete(void* pointer, ulong size) { Marshal.FreeHGlobal((IntPtr)pointer); }
-   internal static void omc(void* pointer, ulong size) { delete(pointer, size); }
    internal static void npe(axp* deleter, long pointer) { Marshal.FreeHGlobal((IntPtr)pointer); }
    internal static void npr(ayg* deleter, long pointer) { Marshal.FreeHGlobal((IntPtr)pointer); }
 
@@ -502,7 +501,7 @@ internal static unsafe partial class Module1
    internal static void npo(ListDataHandle* holder, Vive.ListData* data) { *(Vive.ListData**)holder = data; }
    internal static void jex(eb* holder, Vive.Block* block) { *(Vive.Block**)holder = block; }
    internal static void qbu(bae* target, in_place_t tag, IVRRender.Eye* eye) { }
-   internal static float* lye(lu* array, ulong index) { return (float*)array + index; }
+   internal static float* FloatAt(lu* array, ulong index) { return (float*)array + index; }
 
    // std::function targets built from lambdas that capture what the native half keeps.
    internal static void ojb(NativeBlock114Size16* target, _One_then_variadic_args_t tag, f.jl* func, Vive.NavigationControllerProcessor** owner) { }
@@ -642,10 +641,10 @@ internal static unsafe partial class Module1
    }
 
    internal static char* WideStringAt(StdWideString* text, ulong index) { return text->data + index; }
-   internal static ulong jlf(char* text) { ulong length = 0; while (text[length] != '\0') length++; return length; }
+   internal static ulong WideStringLength(char* text) { ulong length = 0; while (text[length] != '\0') length++; return length; }
    internal static ulong ofe(ulong size) { return size; }
 
-   internal static StdWideString* jfh(StdWideString* text, char* source, ulong length)
+   internal static StdWideString* AssignWideString(StdWideString* text, char* source, ulong length)
    {
       ResizeWideString(text, length, '\0');
       for (ulong i = 0; i < length; i++)
@@ -653,19 +652,19 @@ internal static unsafe partial class Module1
       return text;
    }
 
-   internal static void jkt(StdWideString* text, StdWideString* source) { jfh(text, source->data, source->size); }
-   internal static void jks(StdWideString* text) { Marshal.FreeHGlobal((IntPtr)text->data); text->data = null; text->size = 0; }
+   internal static void CopyWideString(StdWideString* text, StdWideString* source) { AssignWideString(text, source->data, source->size); }
+   internal static void DestroyWideString(StdWideString* text) { Marshal.FreeHGlobal((IntPtr)text->data); text->data = null; text->size = 0; }
 
-   internal static void jfr(StdNarrowString* text, StdNarrowString* source)
+   internal static void CopyNarrowString(StdNarrowString* text, StdNarrowString* source)
    {
       ResizeNarrowString(text, source->size, 0);
       for (ulong i = 0; i < source->size; i++)
          text->data[i] = source->data[i];
    }
 
-   internal static void nta(aub* target, di tag, StdNarrowString* source) { jfr((StdNarrowString*)target, source); }
+   internal static void nta(aub* target, di tag, StdNarrowString* source) { CopyNarrowString((StdNarrowString*)target, source); }
 
-   internal static bool jkw(StdNarrowString* text, sbyte* other)
+   internal static bool NarrowStringEquals(StdNarrowString* text, sbyte* other)
    {
       ulong i = 0;
       for (; i < text->size; i++)

@@ -105,7 +105,7 @@ internal static unsafe partial class Module1
    internal static float sqrtf(float value) { return (float)Math.Sqrt(value); }
 
    // CString::GetAt and GetLength; CComBSTR's block holds nothing here.
-   internal static char orf(ATL.lv* text, int index) { return text->data[index]; }
-   internal static int osu(ATL.lv* text) { return text->length; }
+   internal static char CStringGetAt(ATL.lv* text, int index) { return text->data[index]; }
+   internal static int CStringGetLength(ATL.lv* text) { return text->length; }
    internal static void oql(ATL.NativeBlock* block) { }
 }

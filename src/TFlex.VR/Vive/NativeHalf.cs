@@ -24,27 +24,27 @@ internal static unsafe partial class Module1
    // under name[index].
    private static readonly Dictionary<string, int> textureSettings = new Dictionary<string, int>();
 
-   internal static Vive.GlobalSettingsMap* mgu()
+   internal static Vive.GlobalSettingsMap* GetGlobalSettingsMap()
    {
       if (gnw == null)
          gnw = NativeNew(new Vive.GlobalSettingsMap());
       return gnw;
    }
 
-   internal static void mjy(Vive.GlobalSettingsMap* map)
+   internal static void DeleteGlobalSettingsMap(Vive.GlobalSettingsMap* map)
    {
-      mgx(map);
+      ClearTextureSettings(map);
       Marshal.FreeHGlobal((IntPtr)map);
       gnw = null;
    }
 
-   internal static void mgx(Vive.GlobalSettingsMap* map) { textureSettings.Clear(); }
-   internal static void mha(Vive.GlobalSettingsMap* map, NativeStandardTypes.StdNarrowString* name) { textureSettings[SettingName(name)] = 0; }
-   internal static void mhb(Vive.GlobalSettingsMap* map, NativeStandardTypes.StdNarrowString* name, int color, int index) { textureSettings[SettingName(name) + "[" + index + "]"] = color; }
-   internal static void mhc(Vive.GlobalSettingsMap* map, NativeStandardTypes.StdNarrowString* name, int height) { textureSettings[SettingName(name)] = height; }
-   internal static bool mgw(Vive.GlobalSettingsMap* map, NativeStandardTypes.StdNarrowString* name) { return textureSettings.ContainsKey(SettingName(name)); }
+   internal static void ClearTextureSettings(Vive.GlobalSettingsMap* map) { textureSettings.Clear(); }
+   internal static void AddGradientSetting(Vive.GlobalSettingsMap* map, NativeStandardTypes.StdNarrowString* name) { textureSettings[SettingName(name)] = 0; }
+   internal static void SetGradientColorSetting(Vive.GlobalSettingsMap* map, NativeStandardTypes.StdNarrowString* name, int color, int index) { textureSettings[SettingName(name) + "[" + index + "]"] = color; }
+   internal static void SetGradientHeightSetting(Vive.GlobalSettingsMap* map, NativeStandardTypes.StdNarrowString* name, int height) { textureSettings[SettingName(name)] = height; }
+   internal static bool HasSetting(Vive.GlobalSettingsMap* map, NativeStandardTypes.StdNarrowString* name) { return textureSettings.ContainsKey(SettingName(name)); }
 
-   internal static int mgv(Vive.GlobalSettingsMap* map, NativeStandardTypes.StdNarrowString* name, int defValue)
+   internal static int GetIntSetting(Vive.GlobalSettingsMap* map, NativeStandardTypes.StdNarrowString* name, int defValue)
    {
       int value;
       return textureSettings.TryGetValue(SettingName(name), out value) ? value : defValue;
@@ -55,16 +55,16 @@ internal static unsafe partial class Module1
    private static TransformMath.AABoundingBox* emptyBox;
    private static ViveControllerMeshes* controllerMeshes;
 
-   internal static TransformMath.AABoundingBox* lrp()
+   internal static TransformMath.AABoundingBox* GetEmptyBoundingBox()
    {
       if (emptyBox == null)
          emptyBox = NativeNew(new TransformMath.AABoundingBox());
       return emptyBox;
    }
 
-   internal static TextMesh* khw(NativeStandardTypes.StdNarrowString* text) { return NativeNew(new TextMesh()); }
+   internal static TextMesh* NewTextMesh(NativeStandardTypes.StdNarrowString* text) { return NativeNew(new TextMesh()); }
 
-   internal static VRRender* oab(int width, int height, CTFBaseView* view, TFlex.Scene.IScene* vrScene, bool cameraLighting, int bgColor)
+   internal static VRRender* NewVRRender(int width, int height, CTFBaseView* view, TFlex.Scene.IScene* vrScene, bool cameraLighting, int bgColor)
    {
       return NativeNew(new VRRender());
    }
@@ -83,14 +83,14 @@ internal static unsafe partial class Module1
 
    internal static void DestroyViveMateData(Vive.ViveMateSolver.Data* data) { }
    internal static void DestroyRenderModelMesh(o.RenderModelMesh* mesh) { }
-   internal static void kai(Vive.IValueManipulator* manipulator) { }
-   internal static void kta(Vive.ViveMateSolver* solver) { }
-   internal static void jli(Vive.AnnotationIconContainer* container) { }
-   internal static void iii(Vive.SelObjTransformWrapper* wrapper) { }
+   internal static void DestroyValueManipulator(Vive.IValueManipulator* manipulator) { }
+   internal static void DestroyViveMateSolver(Vive.ViveMateSolver* solver) { }
+   internal static void DestroyAnnotationIconContainer(Vive.AnnotationIconContainer* container) { }
+   internal static void DestroySelObjTransformWrapper(Vive.SelObjTransformWrapper* wrapper) { }
    internal static Vive.SelObjTransformWrapper* ixm(Vive.Controller* controller) { return null; }
    internal static bool ixn(Vive.Controller* controller, SelScnObj* obj, int controllerIndex, bool returnObject, uint mask) { return false; }
    internal static bool mjv(Vive.ae.__l2.amj* effect, ATL.NativeBlock* handle) { return false; }
-   internal static bool pdz(Vive.StringListID* left, Vive.StringListID* right) { return *(ulong*)left == *(ulong*)right; }
+   internal static bool StringListIDEquals(Vive.StringListID* left, Vive.StringListID* right) { return *(ulong*)left == *(ulong*)right; }
    internal static void nhs(long data, Vive.IMenuTool* tool, uint idToolBox) { }
    internal static void nht(long data, uint idToolBox) { }
    internal static void nhu(long data, sbyte* title, uint stateID, uint idToolBox) { }

@@ -9,17 +9,16 @@ internal static unsafe partial class Module1
    private static Vive.VR_Global* vrGlobal;
    private static LoadMenuOptions* loadMenuOptions;
 
-   internal static Vive.VR_Global* mdl()
+   internal static Vive.VR_Global* GetVRGlobal()
    {
       if (vrGlobal == null)
          vrGlobal = NativeNew(new Vive.VR_Global { leftController = -1, rightController = -1 });
       return vrGlobal;
    }
 
-   internal static Vive.VR_Global* mjs() { return mdl(); }
-   internal static void mjt(Vive.VR_Global* global, CTfw32Doc* doc) { global->document = doc; }
-   internal static int mea(Vive.VR_Global* global) { return global->leftController; }
-   internal static int meb(Vive.VR_Global* global) { return global->rightController; }
+   internal static void SetVRDocument(Vive.VR_Global* global, CTfw32Doc* doc) { global->document = doc; }
+   internal static int GetLeftController(Vive.VR_Global* global) { return global->leftController; }
+   internal static int GetRightController(Vive.VR_Global* global) { return global->rightController; }
 
    internal static void StartVive(CTfw32Doc* doc) { StartSession(doc, false); }
    internal static void StartViveSceneToVR(CTfw32Doc* doc) { StartSession(doc, true); }
@@ -29,11 +28,11 @@ internal static unsafe partial class Module1
       if (IsVRWork() || !IsCameraSelected(doc) || !VR_Init())
          return;
       AttachDocument(doc);
-      mdl()->presentation = presentation;
+      GetVRGlobal()->presentation = presentation;
    }
 
-   internal static bool IsVRWork() { return mdl()->document != null; }
-   internal static bool IsPresentationMode() { return IsVRWork() && mdl()->presentation; }
+   internal static bool IsVRWork() { return GetVRGlobal()->document != null; }
+   internal static bool IsPresentationMode() { return IsVRWork() && GetVRGlobal()->presentation; }
 
    internal static bool IsCameraSelected(CTfw32Doc* doc)
    {
@@ -42,16 +41,16 @@ internal static unsafe partial class Module1
 
    internal static void StopVive(CTfw32Doc* doc)
    {
-      if (mdl()->document != doc)
+      if (GetVRGlobal()->document != doc)
          return;
-      mdl()->document = null;
+      GetVRGlobal()->document = null;
       VR_Shutdown();
    }
 
    internal static void ReleaseVive()
    {
       if (IsVRWork())
-         StopVive(mdl()->document);
+         StopVive(GetVRGlobal()->document);
    }
 
    // The options' first 8 bytes hold the menu file's last write time as it was last read.
@@ -70,7 +69,7 @@ internal static unsafe partial class Module1
    // Each <Command name="..."/> of the file is a controller command of the session.
    internal static void LoadMenuFromXml(XmlReader reader)
    {
-      Vive.CommandBitSet* commands = &mdl()->commands;
+      Vive.CommandBitSet* commands = &GetVRGlobal()->commands;
       commands->bits = 0ul;
       using (reader)
          while (reader.ReadToFollowing("Command"))

@@ -20,12 +20,12 @@ namespace TransformMath
 
 internal static unsafe partial class Module1
 {
-   internal static float idw(TransformMath.Vector3* a, TransformMath.Vector3* b)
+   internal static float Vector3Dot(TransformMath.Vector3* a, TransformMath.Vector3* b)
    {
       return a->x * b->x + a->y * b->y + a->z * b->z;
    }
 
-   internal static TransformMath.Vector3* iea(TransformMath.Vector3* a, float factor)
+   internal static TransformMath.Vector3* Vector3Scale(TransformMath.Vector3* a, float factor)
    {
       a->x *= factor;
       a->y *= factor;
@@ -33,12 +33,12 @@ internal static unsafe partial class Module1
       return a;
    }
 
-   internal static float ieg(TransformMath.Quaternion* a, TransformMath.Quaternion* b)
+   internal static float QuaternionDot(TransformMath.Quaternion* a, TransformMath.Quaternion* b)
    {
       return a->x * b->x + a->y * b->y + a->z * b->z + a->w * b->w;
    }
 
-   internal static TransformMath.Quaternion* ieh(TransformMath.Quaternion* a, float factor)
+   internal static TransformMath.Quaternion* QuaternionScale(TransformMath.Quaternion* a, float factor)
    {
       a->x *= factor;
       a->y *= factor;
@@ -48,7 +48,7 @@ internal static unsafe partial class Module1
    }
 
    // The rotation by angle (radians) about the unit axis.
-   internal static void iej(TransformMath.Quaternion* q, TransformMath.Vector3* axis, float angle)
+   internal static void QuaternionFromAxisAngle(TransformMath.Quaternion* q, TransformMath.Vector3* axis, float angle)
    {
       float s = (float)Math.Sin(angle * 0.5), c = (float)Math.Cos(angle * 0.5);
       q->x = axis->x * s;
@@ -57,12 +57,12 @@ internal static unsafe partial class Module1
       q->w = c;
    }
 
-   internal static void iel(TransformMath.Matrix3* a, float diagonal) { SetDiagonal(a->m, 3, diagonal); }
-   internal static void ies(TransformMath.Matrix4* a, float diagonal) { SetDiagonal(a->m, 4, diagonal); }
-   internal static void iep(TransformMath.Matrix3* a, TransformMath.Matrix3* m1, TransformMath.Matrix3* m2) { Multiply(a->m, m1->m, m2->m, 3); }
-   internal static void iev(TransformMath.Matrix4* a, TransformMath.Matrix4* m1, TransformMath.Matrix4* m2) { Multiply(a->m, m1->m, m2->m, 4); }
+   internal static void Matrix3SetDiagonal(TransformMath.Matrix3* a, float diagonal) { SetDiagonal(a->m, 3, diagonal); }
+   internal static void Matrix4SetDiagonal(TransformMath.Matrix4* a, float diagonal) { SetDiagonal(a->m, 4, diagonal); }
+   internal static void Matrix3Multiply(TransformMath.Matrix3* a, TransformMath.Matrix3* m1, TransformMath.Matrix3* m2) { Multiply(a->m, m1->m, m2->m, 3); }
+   internal static void Matrix4Multiply(TransformMath.Matrix4* a, TransformMath.Matrix4* m1, TransformMath.Matrix4* m2) { Multiply(a->m, m1->m, m2->m, 4); }
 
-   internal static void ieq(TransformMath.Matrix3* a, TransformMath.Quaternion* q)
+   internal static void Matrix3FromQuaternion(TransformMath.Matrix3* a, TransformMath.Quaternion* q)
    {
       float x = q->x, y = q->y, z = q->z, w = q->w;
       float* m = a->m;
@@ -71,7 +71,7 @@ internal static unsafe partial class Module1
       m[6] = 2 * (x * z - y * w); m[7] = 2 * (y * z + x * w); m[8] = 1 - 2 * (x * x + y * y);
    }
 
-   internal static void oqq(TransformMath.SSE.Matrix4d* a, double m11, double m12, double m13, double m14, double m21, double m22, double m23, double m24, double m31, double m32, double m33, double m34, double m41, double m42, double m43, double m44)
+   internal static void Matrix4dSet(TransformMath.SSE.Matrix4d* a, double m11, double m12, double m13, double m14, double m21, double m22, double m23, double m24, double m31, double m32, double m33, double m34, double m41, double m42, double m43, double m44)
    {
       double[] values = { m11, m12, m13, m14, m21, m22, m23, m24, m31, m32, m33, m34, m41, m42, m43, m44 };
       for (int i = 0; i < 16; i++)
@@ -79,7 +79,7 @@ internal static unsafe partial class Module1
    }
 
    // Scales the matrix's axes: the columns of x, y and z.
-   internal static void jyc(TransformMath.SSE.Matrix4d* a, double x, double y, double z)
+   internal static void Matrix4dScaleAxes(TransformMath.SSE.Matrix4d* a, double x, double y, double z)
    {
       for (int row = 0; row < 4; row++)
       {
