@@ -45,28 +45,28 @@ internal partial class Module1
     {
         int foundCount = 1;
         string r = null, g = null, b = null;
-        int num = 0;
-        int num2 = 0;
-        int num3 = 0;
+        int red = 0;
+        int green = 0;
+        int blue = 0;
         r = reader.GetAttribute("r");
         if (r != null)
         {
-            num = (Convert.ToInt32(r) & 255);
+            red = (Convert.ToInt32(r) & 255);
             foundCount <<= 1;
         }
         g = reader.GetAttribute("g");
         if (g != null)
         {
-            num2 = (Convert.ToInt32(g) & 255);
+            green = (Convert.ToInt32(g) & 255);
             foundCount <<= 1;
         }
         b = reader.GetAttribute("b");
         if (b != null)
         {
-            num3 = (Convert.ToInt32(b) & 255);
+            blue = (Convert.ToInt32(b) & 255);
             foundCount <<= 1;
         }
-        *color = ((byte)num | (byte)num2 << 8 | (byte)num3 << 16);
+        *color = (red | green << 8 | blue << 16);
         return (foundCount == 8);
     }
 
@@ -75,8 +75,7 @@ internal partial class Module1
         ResizeWideString(wStr, (ulong)text.Length, '\0');
         for (int i = 0; i < text.Length; i++)
         {
-            ushort c2 = text[i];
-            *(ushort*)WideStringAt(wStr, (ulong)i) = c2;
+            *(ushort*)WideStringAt(wStr, (ulong)i) = text[i];
         }
     }
 
@@ -85,8 +84,7 @@ internal partial class Module1
         ResizeNarrowString(str, (ulong)text.Length, 0);
         for (int i = 0; i < text.Length; i++)
         {
-            sbyte b2 = (sbyte)text[i];
-            *NarrowStringAt(str, (ulong)i) = b2;
+            *NarrowStringAt(str, (ulong)i) = (sbyte)text[i];
         }
     }
 
@@ -146,11 +144,10 @@ internal partial class Module1
 
     internal unsafe static void GetResourceStringAsStdWStringManaged(char* resId, StdWideString* outString)
     {
-        string resId2 = null;
-        resId2 = Strings.GetString(new string(resId));
-        if (!string.IsNullOrEmpty(resId2))
+        string text = Strings.GetString(new string(resId));
+        if (!string.IsNullOrEmpty(text))
         {
-            Module1.CopyToWideString(resId2, outString);
+            Module1.CopyToWideString(text, outString);
         }
     }
 
@@ -175,40 +172,37 @@ internal partial class Module1
                 {
                     caption = "";
                 }
-                string message = caption;
-                MessageBox.Show(Strings.GetString(mesResId), message, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(Strings.GetString(mesResId), caption, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 result = false;
                 break;
             }
             case MessageType.Warning:
             {
-                string caption2;
+                string caption;
                 if (title)
                 {
-                    caption2 = Strings.GetString("VRWarning");
+                    caption = Strings.GetString("VRWarning");
                 }
                 else
                 {
-                    caption2 = "";
+                    caption = "";
                 }
-                string message2 = caption2;
-                MessageBox.Show(Strings.GetString(mesResId), message2, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(Strings.GetString(mesResId), caption, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 result = false;
                 break;
             }
             case MessageType.Info:
             {
-                string caption3;
+                string caption;
                 if (title)
                 {
-                    caption3 = Strings.GetString("VRInfo");
+                    caption = Strings.GetString("VRInfo");
                 }
                 else
                 {
-                    caption3 = "";
+                    caption = "";
                 }
-                string message3 = caption3;
-                MessageBox.Show(Strings.GetString(mesResId), message3, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(Strings.GetString(mesResId), caption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 result = false;
                 break;
             }
@@ -281,11 +275,8 @@ internal partial class Module1
 
     internal unsafe static void RefreshMenuIfChanged(LoadMenuOptions* a)
     {
-        FileInfo fileInfo = null;
-        string fileName = null;
-        fileInfo = null;
-        fileName = Module1.GetMenuFileName(a);
-        fileInfo = new FileInfo(fileName);
+        string fileName = Module1.GetMenuFileName(a);
+        FileInfo fileInfo = new FileInfo(fileName);
         if (fileInfo.Exists && fileInfo.LastWriteTime.ToBinary() != *(long*)a)
         {
             Module1.LoadMenuFromXml(XmlReader.Create(fileName));
@@ -295,11 +286,8 @@ internal partial class Module1
 
     internal unsafe static LoadMenuOptions* LoadMenuIfExists(LoadMenuOptions* a)
     {
-        FileInfo fileInfo = null;
-        string fileName = null;
-        fileInfo = null;
-        fileName = Module1.GetMenuFileName(a);
-        fileInfo = new FileInfo(fileName);
+        string fileName = Module1.GetMenuFileName(a);
+        FileInfo fileInfo = new FileInfo(fileName);
         if (fileInfo.Exists)
         {
             Module1.LoadMenuFromXml(XmlReader.Create(fileName));
@@ -310,12 +298,9 @@ internal partial class Module1
 
     internal unsafe static void CameraClicked(object sender, EventArgs args)
     {
-        TFlex.Model.Document document = null;
-        IEnumerator enumerator = null;
-        ToolStripItem item;
-        item = (ToolStripItem)sender;
-        document = TFlex.Application.ActiveDocument;
-        enumerator = document.Cameras.GetEnumerator();
+        ToolStripItem item = (ToolStripItem)sender;
+        TFlex.Model.Document document = TFlex.Application.ActiveDocument;
+        IEnumerator enumerator = document.Cameras.GetEnumerator();
         object obj;
         bool isFound = false;
         try
@@ -357,24 +342,20 @@ internal partial class Module1
 
     internal unsafe static void CreateCamera(object sender, EventArgs args)
     {
-        TFlex.Model.Document document = null;
-        TFlex.Model.Model3D.PerspectiveCamera camera = null;
-        ToolStripItem item;
-        item = null;
-        document = TFlex.Application.ActiveDocument;
+        TFlex.Model.Document document = TFlex.Application.ActiveDocument;
         document.BeginChanges(Strings.GetString("VR_CreateCameraForVR"));
-        camera = new TFlex.Model.Model3D.PerspectiveCamera(document);
+        TFlex.Model.Model3D.PerspectiveCamera camera = new TFlex.Model.Model3D.PerspectiveCamera(document);
         TFlex.Model.Model3D.TransformationGroup transformationGroup = camera.Transformations.AddBaseTransfGroup();
         transformationGroup.AddRotateTransf(TransformationCoordinate.Local, new Parameter(90));
         transformationGroup.AddRotateTransf(TransformationCoordinate.Global, new Parameter(-90));
-        ((ModelObject)camera).Name = Strings.GetString("VR_CameraName");
+        camera.Name = Strings.GetString("VR_CameraName");
         document.EndChanges(true);
         document.Selection.DeselectAll();
         if (document.Cameras.Count > 0u)
         {
-            ((ModelObject)camera).Regenerate(false);
-            document.Selection.Select((ModelObject)camera);
-            item = (ToolStripItem)sender;
+            camera.Regenerate(false);
+            document.Selection.Select(camera);
+            ToolStripItem item = (ToolStripItem)sender;
             if (item.Owner != null && item.Owner.Name == "StartVRSceneMenu")
             {
                 Module1.RefreshMenuIfChanged(Module1.GetLoadMenuOptions());
@@ -394,14 +375,11 @@ internal partial class Module1
 
     internal static ContextMenuStrip CreateCameraContextMenu(TFlex.Model.Document document, string name)
     {
-        ContextMenuStrip result = null;
-        IEnumerator enumerator = null;
-        ToolStripItem item;
-        object obj = null;
-        item = null;
-        result = new ContextMenuStrip();
+        ContextMenuStrip result = new ContextMenuStrip();
         result.Name = name;
-        enumerator = document.Cameras.GetEnumerator();
+        IEnumerator enumerator = document.Cameras.GetEnumerator();
+        ToolStripItem item;
+        object obj;
         try
         {
             while (enumerator.MoveNext())
@@ -429,13 +407,11 @@ internal partial class Module1
 
     internal unsafe static bool TryReadControllerRole(XmlReader reader, string attrName, Vive.ControllerRole* field)
     {
-        string value = null;
-        value = reader.GetAttribute(attrName);
+        string value = reader.GetAttribute(attrName);
         bool result;
         if (value != null)
         {
-            Vive.ControllerRole controllerRole = (Vive.ControllerRole)Convert.ToInt32(value);
-            *(int*)field = (int)controllerRole;
+            *field = (Vive.ControllerRole)Convert.ToInt32(value);
             result = true;
         }
         else
@@ -447,8 +423,7 @@ internal partial class Module1
 
     internal unsafe static bool TryReadBoolAttribute(XmlReader reader, string attrName, bool* field)
     {
-        string value = null;
-        value = reader.GetAttribute(attrName);
+        string value = reader.GetAttribute(attrName);
         bool result;
         if (value != null)
         {
@@ -464,8 +439,7 @@ internal partial class Module1
 
     internal unsafe static bool TryReadFloatAttribute(XmlReader reader, string attrName, float* field)
     {
-        string value = null;
-        value = reader.GetAttribute(attrName);
+        string value = reader.GetAttribute(attrName);
         bool result;
         if (value != null)
         {
@@ -481,8 +455,7 @@ internal partial class Module1
 
     internal unsafe static bool TryReadIntAttribute(XmlReader reader, string attrName, int* field)
     {
-        string value = null;
-        value = reader.GetAttribute(attrName);
+        string value = reader.GetAttribute(attrName);
         bool result;
         if (value != null)
         {
@@ -498,13 +471,11 @@ internal partial class Module1
 
     internal unsafe static bool TryReadControllerDataEq(XmlReader reader, string attrName, Vive.VRSystemProfileItem.ControllerData.ControllerDataKind* field)
     {
-        string value = null;
-        value = reader.GetAttribute(attrName);
+        string value = reader.GetAttribute(attrName);
         bool result;
         if (value != null)
         {
-            Vive.VRSystemProfileItem.ControllerData.ControllerDataKind kind = (Vive.VRSystemProfileItem.ControllerData.ControllerDataKind)Convert.ToInt32(value);
-            *(int*)field = (int)kind;
+            *field = (Vive.VRSystemProfileItem.ControllerData.ControllerDataKind)Convert.ToInt32(value);
             result = true;
         }
         else
@@ -516,13 +487,11 @@ internal partial class Module1
 
     internal unsafe static bool TryReadHand(XmlReader reader, string attrName, Vive.Hand* field)
     {
-        string value = null;
-        value = reader.GetAttribute(attrName);
+        string value = reader.GetAttribute(attrName);
         bool result;
         if (value != null)
         {
-            Vive.Hand hand = (Vive.Hand)Convert.ToInt32(value);
-            *(int*)field = (int)hand;
+            *field = (Vive.Hand)Convert.ToInt32(value);
             result = true;
         }
         else
@@ -534,13 +503,11 @@ internal partial class Module1
 
     internal unsafe static bool TryReadFloorMode(XmlReader reader, string attrName, Vive.VRSystemProfileItem.Data.FloorMode* field)
     {
-        string value = null;
-        value = reader.GetAttribute(attrName);
+        string value = reader.GetAttribute(attrName);
         bool result;
         if (value != null)
         {
-            Vive.VRSystemProfileItem.Data.FloorMode floorMode = (Vive.VRSystemProfileItem.Data.FloorMode)Convert.ToInt32(value);
-            *(int*)field = (int)floorMode;
+            *field = (Vive.VRSystemProfileItem.Data.FloorMode)Convert.ToInt32(value);
             result = true;
         }
         else
@@ -793,16 +760,14 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal unsafe static void* DeleteRenderModelMesh(o.RenderModelMesh* a, uint A_0)
+    internal unsafe static void* DeleteRenderModelMesh(o.RenderModelMesh* a, uint flags)
     {
-        o.RenderModelMesh* ptr = a;
-        uint num = A_0;
-        DestroyRenderModelMesh(ptr);
-        if ((num & 1U) != 0U)
+        DestroyRenderModelMesh(a);
+        if ((flags & 1U) != 0U)
         {
-            delete(ptr, 136uL);
+            delete(a, 136uL);
         }
-        return ptr;
+        return a;
     }
 
     internal unsafe static o.RenderModelMesh* PassThroughRenderModelMeshAlt(o.RenderModelMesh* _Arg)
