@@ -132,7 +132,7 @@ internal unsafe partial class Module1
 	internal static void OnCommandEnd(Vive.ICommandProcessor* a)
 	{
 	}
-	internal static TransformMath.SSE.Vector3d* InitVector3d(TransformMath.SSE.Vector3d* a, TransformMath.SSE.Vector3d.InitiaizeType A_0)
+	internal static TransformMath.SSE.Vector3d* InitVector3d(TransformMath.SSE.Vector3d* a, TransformMath.SSE.Vector3d.InitiaizeType type)
 	{
 		return a;
 	}
@@ -201,17 +201,17 @@ internal unsafe partial class Module1
 	}
 	internal static int FindOtherController(int controllerIndex)
 	{
-		int a;
+		int other;
 		Vive.VR_Global* g = GetVRGlobal();
-		var num = GetLeftController(g);
-		var num1 = GetRightController(g);
-		if (controllerIndex != num)
+		var left = GetLeftController(g);
+		var right = GetRightController(g);
+		if (controllerIndex != left)
 		{
-			if (controllerIndex != num1) a = -1;
-			else a = num;
+			if (controllerIndex != right) other = -1;
+			else other = left;
 		}
-		else a = num1;
-		return a;
+		else other = right;
+		return other;
 	}
 	internal static bool HasSelectorFlag(Vive.Selector* a, int st)
 	{
@@ -280,14 +280,14 @@ internal unsafe partial class Module1
 	{
 		jke((NativeStandardTypes.ku*)a);
 	}
-	internal static NativeHandle8H* AssignFh(NativeHandle8H* a, NativeHandle8H* A_0)
+	internal static NativeHandle8H* AssignFh(NativeHandle8H* a, NativeHandle8H* source)
 	{
-		jdd((NativeHandle8C*)a, (NativeHandle8C*)A_0);
+		jdd((NativeHandle8C*)a, (NativeHandle8C*)source);
 		return a;
 	}
-	internal static NativeHandle8I* AssignEi(NativeHandle8I* a, NativeHandle8I* A_0)
+	internal static NativeHandle8I* AssignEi(NativeHandle8I* a, NativeHandle8I* source)
 	{
-		AssignLifetimeFrom((NativeHandle8D*)a, (NativeHandle8D*)A_0);
+		AssignLifetimeFrom((NativeHandle8D*)a, (NativeHandle8D*)source);
 		return a;
 	}
 	internal static void ResetFv(NativeStandardTypes.Opaque64BlockG* a)

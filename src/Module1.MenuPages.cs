@@ -763,7 +763,7 @@ internal unsafe partial class Module1
     [global::System.Security.SecurityCritical]
     [global::System.Runtime.ConstrainedExecution.ReliabilityContract(global::System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, global::System.Runtime.ConstrainedExecution.Cer.Success)]
     [global::System.Runtime.ConstrainedExecution.PrePrepareMethod]
-    internal static void OnModuleUnload(object A_0, global::System.EventArgs A_1)
+    internal static void OnModuleUnload(object sender, global::System.EventArgs e)
     {
         if (global::Module1.ict != global::g.CppInitializationState.NotInitialized && global::System.Threading.Interlocked.Exchange(ref global::Module1.ick, 1) == 0)
         {

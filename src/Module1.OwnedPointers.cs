@@ -38,9 +38,7 @@ internal partial class Module1 {
             solver = old;
             if (solver != null) {
                 DestroyViveMateSolver(solver);
-                if ((1 & 1) != 0) {
-                    delete((void*)solver, 32ul);
-                }
+                delete((void*)solver, 32ul);
             }
         }
     }
@@ -51,9 +49,7 @@ internal partial class Module1 {
             solver = *(Vive.ViveMateSolver**)self;
             if (solver != null) {
                 DestroyViveMateSolver(solver);
-                if ((1 & 1) != 0) {
-                    delete((void*)solver, 32ul);
-                }
+                delete((void*)solver, 32ul);
             }
         }
     }
@@ -70,9 +66,7 @@ internal partial class Module1 {
             container = old;
             if (container != null) {
                 DestroyAnnotationIconContainer(container);
-                if ((1 & 1) != 0) {
-                    delete((void*)container, 80ul);
-                }
+                delete((void*)container, 80ul);
             }
         }
     }
@@ -83,9 +77,7 @@ internal partial class Module1 {
             container = *(Vive.AnnotationIconContainer**)self;
             if (container != null) {
                 DestroyAnnotationIconContainer(container);
-                if ((1 & 1) != 0) {
-                    delete((void*)container, 80ul);
-                }
+                delete((void*)container, 80ul);
             }
         }
     }
@@ -187,9 +179,7 @@ internal partial class Module1 {
             page = *(Vive.MenuPage**)self;
             if (page != null) {
                 ReleaseMenuPage(page);
-                if ((1 & 1) != 0) {
-                    delete((void*)page, 8ul);
-                }
+                delete((void*)page, 8ul);
             }
         }
     }
@@ -706,18 +696,14 @@ internal partial class Module1 {
         TFlex.GeomFixes.CoordSystemIsoAxisTranslateGeomFix* fix = obj;
         if (fix != null) {
             omx(fix);
-            if ((1 & 1) != 0) {
-                delete((void*)fix, 56ul);
-            }
+            delete((void*)fix, 56ul);
         }
     }
     internal static unsafe void DestroyIsoAxisRotateFix(TFlex.GeomFixes.CoordSystemIsoAxisRotateGeomFix* obj) {
         TFlex.GeomFixes.CoordSystemIsoAxisRotateGeomFix* fix = obj;
         if (fix != null) {
             omy(fix);
-            if ((1 & 1) != 0) {
-                delete((void*)fix, 56ul);
-            }
+            delete((void*)fix, 56ul);
         }
     }
     internal static unsafe Vive.MenuPage* SwapMenuPage(Vive.MenuPage** _Val, void** _New_val) {

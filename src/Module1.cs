@@ -973,71 +973,61 @@ internal partial class Module1
 
             case 3:
             {
-                string text = " #1";
-                result = Strings.GetString("VRCommand_Scenario") + text;
+                result = Strings.GetString("VRCommand_Scenario") + " #1";
                 break;
             }
 
             case 4:
             {
-                string text2 = " #2";
-                result = Strings.GetString("VRCommand_Scenario") + text2;
+                result = Strings.GetString("VRCommand_Scenario") + " #2";
                 break;
             }
 
             case 5:
             {
-                string text3 = " #3";
-                result = Strings.GetString("VRCommand_Scenario") + text3;
+                result = Strings.GetString("VRCommand_Scenario") + " #3";
                 break;
             }
 
             case 6:
             {
-                string text4 = " #4";
-                result = Strings.GetString("VRCommand_Scenario") + text4;
+                result = Strings.GetString("VRCommand_Scenario") + " #4";
                 break;
             }
 
             case 7:
             {
-                string text5 = " #5";
-                result = Strings.GetString("VRCommand_Scenario") + text5;
+                result = Strings.GetString("VRCommand_Scenario") + " #5";
                 break;
             }
 
             case 8:
             {
-                string text6 = " #6";
-                result = Strings.GetString("VRCommand_Scenario") + text6;
+                result = Strings.GetString("VRCommand_Scenario") + " #6";
                 break;
             }
 
             case 9:
             {
-                string text7 = " #7";
-                result = Strings.GetString("VRCommand_Scenario") + text7;
+                result = Strings.GetString("VRCommand_Scenario") + " #7";
                 break;
             }
 
             case 10:
             {
-                string text8 = " #8";
-                result = Strings.GetString("VRCommand_Scenario") + text8;
+                result = Strings.GetString("VRCommand_Scenario") + " #8";
                 break;
             }
 
             case 11:
             {
-                string text9 = " #9";
-                result = Strings.GetString("VRCommand_Scenario") + text9;
+                result = Strings.GetString("VRCommand_Scenario") + " #9";
                 break;
             }
 
             case 12:
             {
-                string text10 = " #10";
-                result = Strings.GetString("VRCommand_Scenario") + text10;
+                result = Strings.GetString("VRCommand_Scenario") + " #10";
                 break;
             }
 
