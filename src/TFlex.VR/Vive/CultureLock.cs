@@ -7,9 +7,8 @@ class CultureLock
 
    public CultureLock()
    {
-      CultureInfo culture = null;
       _currentCulture = Thread.CurrentThread.CurrentCulture;
-      culture = (CultureInfo)_currentCulture.Clone();
+      CultureInfo culture = (CultureInfo)_currentCulture.Clone();
       culture.NumberFormat.NumberDecimalSeparator = ".";
       Thread.CurrentThread.CurrentCulture = culture;
    }

@@ -17,13 +17,11 @@ public
    {
       RegistryKey subKeyCurrentLibrary = null;
       RegistryKey subKeyUserSettings = null;
-      string registryPath = null, version, locale, newPath = null;
+      string registryPath, productName, locale;
       object setupPathObj = null;
       
       if (HelpFilePath != null)
          return HelpFilePath;
-
-      registryPath = null;
 
       if (IntPtr.Size == 8)
          registryPath = @"SOFTWARE\WOW6432Node\Top Systems\";
@@ -31,15 +29,12 @@ public
          registryPath = @"SOFTWARE\Top Systems\";
       locale = GetLanguageName();
       
-      String r;
       if (locale == "Ger")
-         r = "JALRATIX VR";
+         productName = "JALRATIX VR";
       else
-         r = "T-FLEX VR";
-      version = r;
-      System.ValueType ver = TFlex.Application.Version.Major;
-      string format = "{0} {1}";
-      registryPath += String.Format(format, version, ver);
+         productName = "T-FLEX VR";
+      int version = TFlex.Application.Version.Major;
+      registryPath += String.Format("{0} {1}", productName, version);
       subKeyCurrentLibrary = Registry.LocalMachine.OpenSubKey(registryPath);
       if (subKeyCurrentLibrary != null)
       {
@@ -47,12 +42,11 @@ public
          if (subKeyUserSettings != null)
          {
             setupPathObj = subKeyUserSettings.GetValue("SetupDirectory");
-            String s;
+            String setupPath;
             if (setupPathObj == null)
-               s = null;
+               setupPath = null;
             else
-               s = setupPathObj.ToString();
-            String setupPath = s;
+               setupPath = setupPathObj.ToString();
             if (Directory.Exists(setupPath))
             {
                String helpFileName = @"TFlexVR.chm";

@@ -96,7 +96,7 @@ public class Application : Plugin, IDisposable
          return;
       }
 
-      if (TFlex.Application.ActiveDocument == null && (command.ID < Convert.ToInt32(Vive.Command.VR_Settings) || command.ID > Convert.ToInt32(Vive.Command.StartVRWin)) && command.ID != Convert.ToInt32(Vive.Command.VR_Help))
+      if (TFlex.Application.ActiveDocument == null && (command.ID < (int)Vive.Command.VR_Settings || command.ID > (int)Vive.Command.StartVRWin) && command.ID != (int)Vive.Command.VR_Help)
       {
          command.Enable(false);
          return;
@@ -203,9 +203,6 @@ public class Application : Plugin, IDisposable
       System.Drawing.Icon icon = null;
       System.Drawing.Icon largeIcon = null;
 
-      largeIcon = null;
-      icon = null;
-
       switch ((Command)id)
       {
       case Command.StopVR:
@@ -245,8 +242,7 @@ public class Application : Plugin, IDisposable
 
    private void CreateRibbonGroup(TFlex.RibbonTab tab)
    {
-      RibbonGroup ribbonGroup = null;
-      ribbonGroup = tab.AddGroup("");
+      RibbonGroup ribbonGroup = tab.AddGroup("");
       ribbonGroup.AddButton((int)Command.VR_Settings, Strings.GetString("VRRibbon_Settings"), this, RibbonButtonStyle.Small);
 
       ribbonGroup = tab.AddGroup(Strings.GetString("VRRibbon_Commands"));
@@ -392,10 +388,10 @@ partial class DialogForController : System.IDisposable
       System.Drawing.Brush brush = System.Drawing.Brushes.Black;
       if ((e.State & DrawItemState.Selected) != DrawItemState.None)
          brush = System.Drawing.Brushes.White;
-      System.Object treeNode = listBox.Items[e.Index];
-      if (((CommandListItem)treeNode).Disable)
+      System.Object item = listBox.Items[e.Index];
+      if (((CommandListItem)item).Disable)
          brush = System.Drawing.Brushes.Red;
-      e.Graphics.DrawString(treeNode.ToString(), e.Font, brush, e.Bounds, System.Drawing.StringFormat.GenericDefault);
+      e.Graphics.DrawString(item.ToString(), e.Font, brush, e.Bounds, System.Drawing.StringFormat.GenericDefault);
       e.DrawFocusRectangle();
    }
 
