@@ -391,35 +391,23 @@ internal partial class Module1 {
         return _Arg;
     }
     internal static unsafe NativeStandardTypes.NativeBlock02Size16* ConstructGtWithNavigation(NativeStandardTypes.NativeBlock02Size16* self, f.jl* _Func, Vive.NavigationControllerProcessor** processor) {
-        f.jl* func;
-        Vive.NavigationControllerProcessor** argument = processor;
-        func = _Func;
         NativeStandardTypes._One_then_variadic_args_t tag = default(NativeStandardTypes._One_then_variadic_args_t);
-        ojb((NativeStandardTypes.NativeBlock114Size16*)self, tag, func, argument);
+        ojb((NativeStandardTypes.NativeBlock114Size16*)self, tag, _Func, processor);
         return self;
     }
     internal static unsafe NativeStandardTypes.NativeBlock03Size16* ConstructGsWithNavigation(NativeStandardTypes.NativeBlock03Size16* self, f.jk* _Func, Vive.NavigationControllerProcessor** processor) {
-        f.jk* func;
-        Vive.NavigationControllerProcessor** argument = processor;
-        func = _Func;
         NativeStandardTypes._One_then_variadic_args_t tag = default(NativeStandardTypes._One_then_variadic_args_t);
-        ojc((NativeStandardTypes.NativeBlock115Size16*)self, tag, func, argument);
+        ojc((NativeStandardTypes.NativeBlock115Size16*)self, tag, _Func, processor);
         return self;
     }
     internal static unsafe NativeStandardTypes.gr* ConstructGrWithNavigation(NativeStandardTypes.gr* self, f.ji* _Func, Vive.NavigationControllerProcessor** processor) {
-        f.ji* func;
-        Vive.NavigationControllerProcessor** argument = processor;
-        func = _Func;
         NativeStandardTypes._One_then_variadic_args_t tag = default(NativeStandardTypes._One_then_variadic_args_t);
-        ojd((NativeStandardTypes.NativeBlock10Size16*)self, tag, func, argument);
+        ojd((NativeStandardTypes.NativeBlock10Size16*)self, tag, _Func, processor);
         return self;
     }
     internal static unsafe NativeStandardTypes.fp* ConstructFpWithIcons(NativeStandardTypes.fp* self, f.hp* _Func, Vive.AnnotationIconContainer** container) {
-        f.hp* func;
-        Vive.AnnotationIconContainer** argument = container;
-        func = _Func;
         NativeStandardTypes._One_then_variadic_args_t tag = default(NativeStandardTypes._One_then_variadic_args_t);
-        ojm((NativeStandardTypes.NativeBlock112Size16*)self, tag, func, argument);
+        ojm((NativeStandardTypes.NativeBlock112Size16*)self, tag, _Func, container);
         return self;
     }
     internal static unsafe void DestroyFgObject(NativeHandle8C* self) {
@@ -692,15 +680,13 @@ internal partial class Module1 {
     internal static unsafe NativeStandardTypes.dm* ReturnDmPointerC(NativeStandardTypes.dm* _Arg) {
         return _Arg;
     }
-    internal static unsafe void DestroyIsoAxisTranslateFix(TFlex.GeomFixes.CoordSystemIsoAxisTranslateGeomFix* obj) {
-        TFlex.GeomFixes.CoordSystemIsoAxisTranslateGeomFix* fix = obj;
+    internal static unsafe void DestroyIsoAxisTranslateFix(TFlex.GeomFixes.CoordSystemIsoAxisTranslateGeomFix* fix) {
         if (fix != null) {
             omx(fix);
             delete((void*)fix, 56ul);
         }
     }
-    internal static unsafe void DestroyIsoAxisRotateFix(TFlex.GeomFixes.CoordSystemIsoAxisRotateGeomFix* obj) {
-        TFlex.GeomFixes.CoordSystemIsoAxisRotateGeomFix* fix = obj;
+    internal static unsafe void DestroyIsoAxisRotateFix(TFlex.GeomFixes.CoordSystemIsoAxisRotateGeomFix* fix) {
         if (fix != null) {
             omy(fix);
             delete((void*)fix, 56ul);

@@ -657,8 +657,7 @@ internal partial class Module1
 
     internal unsafe static StdPointerAat** PassThroughStdAatPointer(StdPointerAat** _Arg)
     {
-        StdPointerAat** ptr = _Arg;
-        return ptr;
+        return _Arg;
     }
 
     internal unsafe static StdPointerAat* ExchangeStdAatPointer(StdPointerAat** _Val, void** _New_val)
@@ -670,14 +669,12 @@ internal partial class Module1
 
     internal unsafe static StdPointerAat** PassThroughStdAatPointerAlt(StdPointerAat** _Val)
     {
-        StdPointerAat** ptr = _Val;
-        return ptr;
+        return _Val;
     }
 
     internal unsafe static StdPointerAat** PassThroughStdAatPointerArg(StdPointerAat** _Arg)
     {
-        StdPointerAat** ptr = _Arg;
-        return ptr;
+        return _Arg;
     }
 
     internal unsafe static StdPointerAar* PassThroughStdAarAlt(StdPointerAar* _Val)
@@ -956,14 +953,12 @@ internal partial class Module1
 
     internal unsafe static TFDocRegenContext** PassThroughRegenContext(TFDocRegenContext** _Arg)
     {
-        TFDocRegenContext** ptr = _Arg;
-        return ptr;
+        return _Arg;
     }
 
     internal unsafe static Operation3DBase** PassThroughOperationPointer(Operation3DBase** _Arg)
     {
-        Operation3DBase** ptr = _Arg;
-        return ptr;
+        return _Arg;
     }
 
     internal unsafe static CMate* PassThroughCMate(CMate* _Val)
@@ -973,8 +968,7 @@ internal partial class Module1
 
     internal unsafe static Operation3DBase** PassThroughOperationPointerAlt(Operation3DBase** _Arg)
     {
-        Operation3DBase** ptr = _Arg;
-        return ptr;
+        return _Arg;
     }
 
     internal unsafe static StdObjectAcj* PassThroughStdAcj(StdObjectAcj* _Arg)
