@@ -158,7 +158,7 @@ internal unsafe partial class Module1
 	}
 	internal static void SyncDefaultState()
 	{
-		bzh = bzj;
+		bzh = sourceValue;
 	}
 	internal static void ResetEi(NativeHandle8I* a)
 	{

@@ -253,7 +253,7 @@ internal partial class Module1
 
     internal static unsafe NativeHandle8I* AssignEi2(NativeHandle8I* target, NativeHandle8I* source)
     {
-        AssignNativeHandle8D((NativeHandle8D*)target, (NativeHandle8D*)source);
+        AssignLifetimeFrom((NativeHandle8D*)target, (NativeHandle8D*)source);
         return target;
     }
 

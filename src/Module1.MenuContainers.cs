@@ -1017,9 +1017,9 @@ internal partial class Module1
    {
    }
 
-   internal static unsafe void CopyBzjToHnu()
+   internal static unsafe void CopySourceValueToHnu()
    {
-      hnu = bzj;
+      hnu = sourceValue;
    }
 
    internal static unsafe float GetMaterialSpacingZero(Vive.MenuPage.Material* material)

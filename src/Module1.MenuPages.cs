@@ -206,7 +206,7 @@ internal unsafe partial class Module1
     internal unsafe static global::NativeStandardTypes.avo* InitializeAvoIterator(global::NativeStandardTypes.avo* iterator, global::NativeStandardTypes.avz* _Pnode, global::NativeStandardTypes.awa* _Plist)
     {
         *(global::NativeStandardTypes.avz**)iterator = _Pnode;
-        ooe((global::NativeStandardTypes._Iterator_base0*)iterator, (void*)_Plist);
+        AdoptContainer((global::NativeStandardTypes._Iterator_base0*)iterator, (void*)_Plist);
         return iterator;
     }
     internal unsafe static void ReleaseAtwObject(global::NativeStandardTypes.atw* instance)
@@ -215,7 +215,7 @@ internal unsafe partial class Module1
     internal unsafe static global::NativeStandardTypes.ayj* InitializeAyjIterator(global::NativeStandardTypes.ayj* iterator, global::NativeStandardTypes.avu* _Pnode, global::NativeStandardTypes.avv* _Plist)
     {
         *(global::NativeStandardTypes.avu**)iterator = _Pnode;
-        ooe((global::NativeStandardTypes._Iterator_base0*)iterator, (void*)_Plist);
+        AdoptContainer((global::NativeStandardTypes._Iterator_base0*)iterator, (void*)_Plist);
         return iterator;
     }
     internal unsafe static global::NativeStandardTypes.aye* ChainAyeAwh(global::NativeStandardTypes.aye* instance, global::NativeStandardTypes.awh* other)
@@ -694,9 +694,9 @@ internal unsafe partial class Module1
     internal static void NoOpYz()
     {
     }
-    internal unsafe static void AssignIbcFromBzj()
+    internal unsafe static void AssignIbcFromSourceValue()
     {
-        global::Module1.ibc = global::Module1.bzj;
+        global::Module1.ibc = global::Module1.sourceValue;
     }
     internal unsafe static IVRRender* CreateVRRender(int width, int height, CTFBaseView* view, global::TFlex.Scene.IScene* vrScene, bool cameraLighting, int bgColor)
     {
@@ -844,13 +844,13 @@ internal unsafe partial class Module1
     [global::System.Security.SecurityCritical]
     internal unsafe static global::g.LanguageSupport* InitializeBagState(global::g.LanguageSupport* languageSupport)
     {
-        AllocHandle((NativeHandleRef*)languageSupport);
+        AllocGcHandle((GcRootManagedProcess*)languageSupport);
         return languageSupport;
     }
     [global::System.Security.SecurityCritical]
     internal unsafe static void ReleaseBagState(global::g.LanguageSupport* languageSupport)
     {
-        FreeHandle((NativeHandleRef*)languageSupport);
+        FreeGcHandle((GcRootManagedProcess*)languageSupport);
     }
     internal static void ThrowNestedModuleLoadException(global::System.Exception innerException, global::System.Exception nestedException)
     {

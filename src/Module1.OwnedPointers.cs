@@ -1,8 +1,8 @@
 internal partial class Module1 {
     internal static unsafe Vive.CommandBitSet* FillCommandBits(Vive.CommandBitSet* self) {
         *(long*)self = 0L;
-        for (int index = 0; index <= 10; index = index + 1) {
-            bool enabled = index != 3;
+        for (int index = 0; index <= (int)Vive.Command.Annotation; index = index + 1) {
+            bool enabled = index != (int)Vive.Command.RunAction;
             if (enabled && index >= 0) {
                 *(long*)self = *(long*)self | 1L << index;
             }

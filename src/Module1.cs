@@ -402,7 +402,7 @@ internal partial class Module1
 
     internal static unsafe void AssignDefaultDlo()
     {
-        dlo = bzj;
+        dlo = sourceValue;
     }
 
     internal static unsafe bool ParseDecimalUnderLimit(NativeBlock* s, double limit)
@@ -861,7 +861,7 @@ internal partial class Module1
     internal static unsafe NativeStandardTypes.zm* InitIteratorNode(NativeStandardTypes.zm* self, NativeStandardTypes.zj* _Pnode, NativeStandardTypes.zk* _Plist)
     {
         (*(long*)self) = (long)_Pnode;
-        ooe((NativeStandardTypes._Iterator_base0*)self, (void*)_Plist);
+        AdoptContainer((NativeStandardTypes._Iterator_base0*)self, (void*)_Plist);
         return self;
     }
 
@@ -945,13 +945,13 @@ internal partial class Module1
 
     internal static unsafe void AssignDefaultEad()
     {
-        ead = bzj;
+        ead = sourceValue;
     }
 
     internal static string GetCommandTitle(int commandID)
     {
         string result;
-        switch (commandID - 100102)
+        switch (commandID - (int)Vive.Command.StopVR)
         {
             case 0:
             {

@@ -837,7 +837,7 @@ internal partial class Module1
     {
     }
 
-    internal unsafe static void CopyEgiFromBzj()
+    internal unsafe static void CopySourceValueToTarget()
     {
         Module1.targetValue = Module1.sourceValue;
     }
@@ -994,7 +994,7 @@ internal partial class Module1
     internal unsafe static StdObjectAcg* InitStdAcgIterator(StdObjectAcg* a, StdNodeAdb* _Pnode, StdListAdc* _Plist)
     {
         *(StdNodeAdb**)a = _Pnode;
-        AdoptIteratorList((_Iterator_base0*)a, _Plist);
+        AdoptContainer((_Iterator_base0*)a, _Plist);
         return a;
     }
 }

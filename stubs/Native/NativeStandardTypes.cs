@@ -460,8 +460,6 @@ internal static unsafe partial class Module1
 
    // _Iterator_base0: without iterator debugging an iterator keeps no container.
    internal static void AdoptContainer(_Iterator_base0* iterator, void* container) { }
-   internal static void AdoptIteratorList(_Iterator_base0* iterator, void* list) { AdoptContainer(iterator, list); }
-   internal static void ooe(_Iterator_base0* iterator, void* list) { AdoptContainer(iterator, list); }
    internal static _Container_base0* GetIteratorContainer(_Iterator_base0* iterator) { return null; }
    internal static Constraint3D** UnfancyConstraintPointer(Constraint3D** pointer) { return pointer; }
    internal static Constraint3D** UnfancyConstraintSlot(Constraint3D** pointer) { return pointer; }

@@ -85,8 +85,6 @@ internal static unsafe partial class Module1
    internal static void DefaultHandler() { }
 
    // gcroot<String^> of the module's LanguageSupport: a GCHandle kept in native memory.
-   internal static void AllocHandle(NativeHandleRef* handle) { AllocGcHandle((GcRootManagedProcess*)handle); }
-   internal static void FreeHandle(NativeHandleRef* handle) { FreeGcHandle((GcRootManagedProcess*)handle); }
    internal static void WriteHandleString(NativeHandleRef* handle, string text)
    {
       GCHandle target = GCHandle.FromIntPtr(new IntPtr(*(long*)handle));

@@ -89,7 +89,6 @@ internal static unsafe partial class Module1
    internal static void RegenContextDeleter(TFDocRegenContext* context) { Marshal.FreeHGlobal((IntPtr)context); }
 
    // TLifeTime smart pointers: assigning keeps a reference, a reset releases it.
-   internal static void AssignNativeHandle8D(NativeHandle8D* target, NativeHandle8D* source) { AssignLifetimeFrom(target, source); }
    internal static void jdd(NativeHandle8C* target, NativeHandle8C* source) { AssignLifetimeFrom((NativeHandle8D*)target, (NativeHandle8D*)source); }
    internal static void jjj(NativeHandle8F* handle) { DestroyFgObject((NativeHandle8C*)handle); }
    internal static void jjk(NativeHandle8E* handle) { DestroyFgObject((NativeHandle8C*)handle); }

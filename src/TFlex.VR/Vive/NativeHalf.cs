@@ -7,8 +7,7 @@ using System.Runtime.InteropServices;
 
 internal static unsafe partial class Module1
 {
-   internal static void* bzj, bzh, dlo, ead, hnu, ibc, targetValue;
-   internal static void* sourceValue { get { return bzj; } }
+   internal static void* sourceValue, bzh, dlo, ead, hnu, ibc, targetValue;
    internal static uint vrInitToken;
    internal static Vive.GlobalSettingsMap* gnw;
 
