@@ -1089,7 +1089,10 @@ internal partial class Module1
         string text = "";
         text = text + name + ".ico";
         stream = Assembly.GetExecutingAssembly().GetManifestResourceStream(text);
-        return new Icon(stream, size);
+        using (stream)
+        {
+            return new Icon(stream, size);
+        }
     }
 
     internal static void removeExistingGroup(RibbonTab tab)
